@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.Serialization.Json;
+
+namespace Galvefen.Model.Blender
+{
+	/// <summary>
+	/// Describes one offer group; Dsc is the only field that starts as null.
+	/// </summary>
+	[Serializable]
+	public class OfrGrpgTbl
+	{
+		public string OfrGrpgId
+		{
+			get { return _ofrGrpgId; }
+			set { _ofrGrpgId = value; }
+		}
+
+
+		public string OfrGrpgNm
+		{
+			get { return _ofrGrpgNm; }
+			set { _ofrGrpgNm = value; }
+		}
+
+
+		public string Dsc
+		{
+			get { return _dsc; }
+			set { _dsc = value; }
+		}
+
+
+		public string MnulOfrRvwInd
+		{
+			get { return _mnulOfrRvwInd; }
+			set { _mnulOfrRvwInd = value; }
+		}
+
+
+		public string Strusind
+		{
+			get { return _strusind; }
+			set { _strusind = value; }
+		}
+
+
+private string _ofrGrpgId = "";
+private string _ofrGrpgNm = "";
+private string _dsc;
+private string _mnulOfrRvwInd = "";
+private string _strusind = "";
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Xml.Serialization;
+using Galvefen.Common.DB;
+using Galvefen.Common.Utils;
+
+namespace Galvefen.Model.DataManager.StaticData
+{
+    /// <summary>
+    /// All three fields start as empty strings, so an unset Symbol reads as empty, not null.
+    /// </summary>
+    [Serializable]
+    public class HrAtsuserSymbol
+    {
+        private string _atsuserShortname = "";
+
+        private string _symbol = "";
+
+        private string _location = "";
+
+        public string AtsuserShortname
+        {
+            get => _atsuserShortname;
+            set => _atsuserShortname = value;
+        }
+
+        public string Symbol
+        {
+            get => _symbol;
+            set => _symbol = value;
+        }
+
+        public string Location
+        {
+            get => _location;
+            set => _location = value;
+        }
+    }
+}

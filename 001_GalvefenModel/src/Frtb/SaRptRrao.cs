@@ -1,0 +1,76 @@
+using System;
+namespace Galvefen.Model.Frtb
+{
+	[Serializable]
+	public class SaRptRrao
+	{
+		#region Model
+		private decimal? _batchId;
+		private string _scenario;
+		private decimal? _levelSeq;
+		/// <summary>
+		/// The summary names Position as one value. The meaning of PortfolioId depends on this
+		/// field.
+		/// </summary>
+		private string _portfolioType;
+		/// <summary>
+		/// Per its summary this is a position id, a desk id or the total, so interpret it only
+		/// together with PortfolioType.
+		/// </summary>
+		private decimal? _portfolioId;
+		/// <summary>
+		/// Null means no figure, not zero.
+		/// </summary>
+		private decimal? _value;
+		private string _location;
+		/// <summary>
+		/// 批次标示
+		/// </summary>
+		public decimal? BatchId
+		{
+			set{ _batchId=value;}
+			get{return _batchId;}
+		}
+		/// <summary>
+		/// 情景
+		/// </summary>
+		public string Scenario
+		{
+			set{ _scenario=value;}
+			get{return _scenario;}
+		}
+		public decimal? LevelSeq
+		{
+			set{ _levelSeq=value;}
+			get{return _levelSeq;}
+		}
+		/// <summary>
+		/// Position
+		/// </summary>
+		public string PortfolioType
+		{
+			set{ _portfolioType=value;}
+			get{return _portfolioType;}
+		}
+		/// <summary>
+		/// 头寸标示或交易部标示或总计
+		/// </summary>
+		public decimal? PortfolioId
+		{
+			set{ _portfolioId=value;}
+			get{return _portfolioId;}
+		}
+		public decimal? Value
+		{
+			set{ _value=value;}
+			get{return _value;}
+		}
+		public string Location
+		{
+			set{ _location=value;}
+			get{return _location;}
+		}
+		#endregion Model
+
+	}
+}

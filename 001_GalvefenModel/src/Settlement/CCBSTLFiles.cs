@@ -1,0 +1,10 @@
+namespace Galvefen.Model.Settlement
+{
+    public class CCBSTLFiles
+    {
+        /// <summary>
+        /// Trade date as text.
+        /// </summary>
+        public string  TradeDate { get; set; }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+
+namespace Galvefen.Model.YG
+{
+	/// <summary>
+	/// 客户授信参数_手动类
+	/// </summary>
+	[Serializable]
+	public class YgClientFxParaRt
+	{
+		#region 私有字段
+		/// <summary>
+		/// This class has the same fields and defaults as YgClientFxPara, so any change to one may
+		/// need the same change in the other.
+		/// </summary>
+		private string _account = "";
+		private string _limitType;
+		/// <summary>
+		/// The credit amounts are nullable and start as null, so an unset limit is not zero.
+		/// </summary>
+		private decimal? _dailyStlCredit;
+		private decimal? _fxexCredit;
+		private decimal? _overdraftStlCredit;
+		#endregion
+		#region 公共属性
+		/// <summary>
+		/// 交易账户
+		/// </summary>
+		public string Account
+		{
+			set{ _account = value;}
+			get{return _account;}
+		}
+		/// <summary>
+		/// 账户类型
+		/// </summary>
+		public string LimitType
+		{
+			set{ _limitType = value;}
+			get{return _limitType;}
+		}
+		/// <summary>
+		/// 日终授信额度
+		/// </summary>
+		public decimal? DailyStlCredit
+		{
+			set{ _dailyStlCredit = value;}
+			get{return _dailyStlCredit;}
+		}
+		/// <summary>
+		/// 日内交易授信额度
+		/// </summary>
+		public decimal? FxexCredit
+		{
+			set{ _fxexCredit = value;}
+			get{return _fxexCredit;}
+		}
+		/// <summary>
+		/// 日透支额度
+		/// </summary>
+		public decimal? OverdraftStlCredit
+		{
+			set{ _overdraftStlCredit = value;}
+			get{return _overdraftStlCredit;}
+		}
+		#endregion
+    }
+}

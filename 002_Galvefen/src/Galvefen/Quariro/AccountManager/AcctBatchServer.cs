@@ -1,0 +1,36 @@
+using Galvefen.Quariro.BaseServer;
+using Galvefen.Message;
+
+namespace Galvefen.Quariro.AccountManager
+{
+    /// <summary>
+    /// Shared static fields are rewritten on every call, so concurrent callers can race between
+    /// assignment and use.
+    /// </summary>
+    public static class AcctBatchServer
+    {
+        private static string _url;
+        private static string _className;
+        private static string _methodName;
+        public static GALVEFENFeedMessage Select(params string[] args )
+        {
+            _url = "galvefen/services/IAcctBatch?wsdl";
+            _className = "IAcctBatchService";
+            _methodName = "select";
+            
+            // Method name "select" makes this a query, so it gets the retry on transport failure
+            // and on codes 4102, 4103 and 3101 where that path is used.
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+
+        public static GALVEFENFeedMessage Update(params string[] args)
+        {
+            _url = "galvefen/services/IAcctBatch?wsdl";
+            _className = "IAcctBatchService";
+            // "update" contains neither "select" nor "get", so a failure is not retried.
+            _methodName = "update";
+
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Galvefen.Quariro.BaseServer;
+using Galvefen.Message;
+
+namespace Galvefen.Quariro.AccountManager
+{
+    /// <summary>
+    /// Static fields shared across calls; concurrent callers can overwrite each other's values.
+    /// </summary>
+    public static class ManaulBatchServer
+    {
+        private static string _url;
+        private static string _className;
+        private static string _methodName;
+        public static GALVEFENFeedMessage Select(params string[] args )
+        {
+            _url = "galvefen/services/IManualBatch?wsdl";
+            _className = "IManualBatchService";
+            _methodName = "select";
+
+            // "select" triggers the query retry path.
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+
+        public static GALVEFENFeedMessage Update(params string[] args)
+        {
+            _url = "galvefen/services/IManualBatch?wsdl";
+            _className = "IManualBatchService";
+            _methodName = "update";
+
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Galvefen.Quariro.BaseServer;
+using Galvefen.Message;
+
+namespace Galvefen.Quariro.AccountManager
+{
+    /// <summary>
+    /// 手工过账业务
+    /// </summary>
+    public static class ManaulServiceBatchServer
+    {
+        /// <summary>
+        /// These shared fields are overwritten by every method just before its call. Their values
+        /// between calls mean nothing.
+        /// </summary>
+        private static string _url;        // XML文件地址
+        private static string _className;  // IManualServiceBatchService
+        private static string _methodName;
+
+
+        /// <summary>
+        /// 手工过账查询
+        /// </summary>
+        /// <returns></returns>
+        public static GALVEFENFeedMessage Select(params string[] args)
+        {
+            // Queries manual posting batches with selectByLocation. args are passed through
+            // unchanged.
+            _url = "galvefen/services/IManualServiceBatch?wsdl";
+            _className = "IManualServiceBatchService";
+            _methodName = "selectByLocation";
+
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+
+        /// <summary>
+        /// 手工过账维护
+        /// </summary>
+        /// <returns></returns>
+        public static GALVEFENFeedMessage Update(params string[] args)
+        {
+            // Saves manual posting batches through updateByXml. args are passed through unchanged.
+            _url = "galvefen/services/IManualServiceBatch?wsdl";
+            _className = "IManualServiceBatchService";
+            _methodName = "updateByXml";
+
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+        }
+
+    }
+}

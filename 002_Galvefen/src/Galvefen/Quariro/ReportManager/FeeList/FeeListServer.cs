@@ -1,0 +1,46 @@
+using Galvefen.Message;
+using Galvefen.Quariro.BaseServer;
+
+namespace Galvefen.Quariro.ReportManager.FeeList
+{
+    /// <summary>
+    /// Header and data stubs for the IFeeListReportService fee list.
+    /// </summary>
+    public static class FeeListServer
+    {
+        #region 手续费列表
+        /// <summary>
+        /// 获取头部
+        /// </summary>
+        /// <param name="args"></param>
+        /// <returns></returns>
+        public static GALVEFENFeedMessage GetFeeHeader(params string[] args)
+        {
+            bool isWebService = true;
+            string url = "galvefen/services/IFeeListReport?wsdl";
+            string className = "IFeeListReportService";
+            string methodName = "getHeader";
+            // The same header request is sent twice; the first result is discarded and only the
+            // second is returned, so each call costs two round trips.
+            GALVEFENFeedMessage test = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            return result;
+        }
+
+        /// <summary>
+        /// 获取数据
+        /// </summary>
+        /// <param name="args"></param>
+        /// <returns></returns>
+        public static GALVEFENFeedMessage GetFeeData(params string[] args)
+        {
+            bool isWebService = true;
+            string url = "galvefen/services/IFeeListReport?wsdl";
+            string className = "IFeeListReportService";
+            string methodName = "getData";
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            return result;
+        }
+        #endregion
+    }
+}
