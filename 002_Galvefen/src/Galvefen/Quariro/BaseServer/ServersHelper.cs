@@ -184,6 +184,14 @@ namespace Galvefen.Quariro.BaseServer
             return message;
         }
 
+        /// <summary>
+        /// No flag and no arguments: the reply is unzipped like every other feed call.
+        /// </summary>
+        public static GALVEFENFeedMessage GetResultGalvefenFeedMSG(string PathURL, string ClassName, string MonthedName)
+        {
+            return GetResultGalvefenFeedMSG(PathURL, ClassName, MonthedName, true, null);
+        }
+
         public static GALVEFENFeedMessage GetResultGalvefenFeedMSG(string PathURL, string ClassName, string MonthedName, bool bUnZip, int timeout, params string[] args)
         {
 

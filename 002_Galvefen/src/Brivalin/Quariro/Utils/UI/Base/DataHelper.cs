@@ -113,53 +113,53 @@ namespace Brivalin.Quariro.Utils.UI.Base
                         arrayProtocol = DBCacheManager.Instance.GetCacheDate(CacheTables.CURRENCY) as GALVEFENFeedMessage;
                         break;
                     case DataType.BOND_SERVER:
-                        arrayProtocol = DataManager.StaticData.Bond.BondServer.Select();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Bond.BondServer.Select();
                         break;
                     case DataType.MARKETS_SERVER:
-                        arrayProtocol = DataManager.StaticData.Markets.MarketsServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Markets.MarketsServer.Select_Cache();
                         break;
                     case DataType.TIMEBAND_SERVER:
-                        arrayProtocol = DataManager.StaticData.TimeBand.TimeBandServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.TimeBand.TimeBandServer.Select_Cache();
                         break;
                     case DataType.FUTURES_SERVER:
-                        arrayProtocol = DataManager.StaticData.Futures.FuturesServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Futures.FuturesServer.Select_Cache();
                         break;
                     case DataType.OPTIONS_SERVER:
-                        arrayProtocol = DataManager.StaticData.Options.OptionsServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Options.OptionsServer.Select_Cache();
                         break;
                     case DataType.FUTURES_CODE_SERVER:
-                        arrayProtocol = DataManager.StaticData.FuturesCode.FuturesCodeServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.FuturesCode.FuturesCodeServer.Select_Cache();
                         break;
                     case DataType.OPTIONS_CODE_SERVER:
-                        arrayProtocol = DataManager.StaticData.OptionsCode.OptionsCodeServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.OptionsCode.OptionsCodeServer.Select_Cache();
                         break;
                     case DataType.CLIENTS_SERVER:
-                        arrayProtocol = DataManager.StaticData.Clients.ClientsServer.SelectClients_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Clients.ClientsServer.SelectClients_Cache();
                         break;
                     case DataType.CLIENTS_SLOCK_SERVER:
-                        arrayProtocol = DataManager.StaticData.Clients.ClientsServer.SelectClientsIsNotLocked_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Clients.ClientsServer.SelectClientsIsNotLocked_Cache();
                         break;
                     case DataType.BROKERS_SERVER:
-                        arrayProtocol = DataManager.StaticData.Brokers.BrokersServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.Brokers.BrokersServer.Select_Cache();
                         break;
                     case DataType.USER_SERVER:
                         arrayProtocol = Brivalin.Quariro.Utilities.Administrator.GALVEFENUser.GALVEFENUserServer.Select_Cache();
                         break;
                     case DataType.INTERMEDIATE_SERVER:
-                        arrayProtocol = DataManager.Organization.TradingIntermediate.IntermediateServer.Select_Cache();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.Organization.TradingIntermediate.IntermediateServer.Select_Cache();
                         break;
                     case DataType.TOKEN_SERVER:
-                        arrayProtocol = DataManager.AccountData.TokenServer.Select();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.AccountData.TokenServer.Select();
                         break;
                     case DataType.EVENT_SERVER:
-                        arrayProtocol = DataManager.AcctEvent.EventGUIServer.Select_Account_Event(null);
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.AcctEvent.EventGUIServer.Select_Account_Event(null);
                         break;
                     case DataType.ACCOUNT_SERVER:
                         // The single "Y" argument is passed as is to the account query.
-                        arrayProtocol = DataManager.Account.AccountGUIServer.Select_Account(new string[] { "Y" });
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.Account.AccountGUIServer.Select_Account(new string[] { "Y" });
                         break;
                     case DataType.GACCOUNT_SERVER:
-                        arrayProtocol = DataManager.AccountData.GAccountServer.Select(new string[] { "Y" });
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.AccountData.GAccountServer.Select(new string[] { "Y" });
                         break;
                     case DataType.TYPEOFINSTR:
                         arrayProtocol = DBCacheManager.Instance.GetCacheDate(CacheTables.TYPEOFINSTR) as GALVEFENFeedMessage;
@@ -168,7 +168,7 @@ namespace Brivalin.Quariro.Utils.UI.Base
                         arrayProtocol = DBCacheManager.Instance.GetCacheDate(CacheTables.TYPEOFINSTRGROUP) as GALVEFENFeedMessage;
                         break;
                     case DataType.INTRDUCINGBROKERS:
-                        arrayProtocol = DataManager.StaticData.IntrducingBrokers.IntrducingBrokersServer.Select();
+                        arrayProtocol = global::Galvefen.Quariro.DataManager.StaticData.IntrducingBrokers.IntrducingBrokersServer.Select();
                         break;
                     default:
                         // Unlisted types return null before any table is built, not an empty

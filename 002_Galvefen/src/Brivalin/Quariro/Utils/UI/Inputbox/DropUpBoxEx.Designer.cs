@@ -69,7 +69,7 @@ namespace Brivalin.Quariro.Utils.UI.Inputbox
             // ShortName_Drop
             // 
             this.ShortName_Drop.CanInputEverString = false;
-            this.ShortName_Drop.DataType = Brivalin.Quariro.Utils.UI.Constant.DataType.列车简称;
+            this.ShortName_Drop.DataType = Brivalin.Quariro.Utils.UI.Inputbox.DataType.列车简称;
             this.ShortName_Drop.DefauleValue = "";
             this.ShortName_Drop.Dock = System.Windows.Forms.DockStyle.Top;
             this.ShortName_Drop.Location = new System.Drawing.Point(0, 0);

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using Galvefen.Model;
+using Galvefen.Model.MO.Component;
+using Galvefen.Model.MO.Message;
+using Xunit;
+
+namespace Galvefen.Tests
+{
+    public class ModelTests
+    {
+        [Fact]
+        public void FixMessageKeepsItsFieldsAndRepeatingGroupThroughClone()
+        {
+            var report = new ExecutionReport { Symbol = "EURUSD", OrderQty = "1000000", Side = '1' };
+            report.IdctPrices = new IdctPrices
+            {
+                NoIdctPrices = new List<IdctPrices.GNoIdctPrices>
+                {
+                    new IdctPrices.GNoIdctPrices { MarketBid = "1.1010", MarketAsk = "1.1012" },
+                    new IdctPrices.GNoIdctPrices { MarketBid = "1.1008", MarketAsk = "1.1014" }
+                }
+            };
+
+            ExecutionReport copy = report.Clone();
+
+            Assert.Equal("8", copy.StandardHeader.MsgType);
+            Assert.Equal("EURUSD", copy.Symbol);
+            Assert.Equal("1000000", copy.OrderQty);
+            Assert.Equal('1', copy.Side);
+            Assert.Equal(new[] { "1.1010", "1.1008" }, copy.IdctPrices.NoIdctPrices.ConvertAll(g => g.MarketBid));
+            Assert.Equal("1.1014", copy.IdctPrices.NoIdctPrices[1].MarketAsk);
+            Assert.Null(new ExecutionReport().Symbol);
+        }
+
+        [Fact]
+        public void DataTypeConverterFallsBackOnEmptyAndBadInput()
+        {
+            Assert.Null(DataTypeConverter.ToString(null));
+            Assert.Equal(0, DataTypeConverter.ToInt(null));
+            Assert.Equal(0, DataTypeConverter.ToInt("12x"));
+            Assert.Equal(42, DataTypeConverter.ToInt("42"));
+            Assert.Equal('\0', DataTypeConverter.ToChar("AB"));
+            Assert.False(DataTypeConverter.ToBool("1"));
+            Assert.True(DataTypeConverter.ToBool(" true "));
+            Assert.Equal(0m, DataTypeConverter.ToDecimal(""));
+        }
+    }
+}
