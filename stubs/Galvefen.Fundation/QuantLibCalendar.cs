@@ -6,11 +6,13 @@
 // or "USD/CNY" joins the calendars of its two currencies. GalvefenFundationCommonLibInit adds the
 // holidays of a calendar file, one "CCY,yyyyMMdd" per line. Dates are yyyyMMdd. Tenors: nD counts
 // business days from the start date; nW/nM/nY run from the spot date (two business days after the
-// start) with the given business-day convention; SPOT is the spot date.
+// start) with the given business-day convention; SPOT is the spot date, ON one and TN two business
+// days after the start.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using Galvefen.Model.Admin;
 using QLNet;
 using Calendar = QLNet.Calendar;
@@ -19,9 +21,13 @@ namespace Galvefen.Fundation.Common
 {
     public static class GalvefenFoundationCommon
     {
-        /// <summary>Adds the holidays listed in the calendar file (a missing file adds none).</summary>
+        /// <summary>
+        /// Adds the holidays listed in the calendar file (a missing file adds none). Trailing dots of
+        /// folder names are dropped as Windows does, so "bin./control/calendar.txt" is found.
+        /// </summary>
         public static void GalvefenFundationCommonLibInit(string file)
         {
+            file = Regex.Replace(file.Replace('\\', '/'), @"(?<=[^/.])\.+(?=/)", "");
             if (!File.Exists(file)) return;
             foreach (string line in File.ReadAllLines(file))
             {
@@ -114,7 +120,7 @@ namespace Galvefen.Fundation.Common.Quant
         {
             period = period.ToUpperInvariant();
             if (period == "SPOT") return Spot(calendar, start);
-            Period p = new Period(period);
+            Period p = new Period(period == "ON" ? "1D" : period == "TN" ? "2D" : period);
             if (p.units() == TimeUnit.Days) return calendar.advance(start, p.length(), TimeUnit.Days, BusinessDayConvention.Following, false);
             return calendar.advance(Spot(calendar, start), p, convention, true);
         }

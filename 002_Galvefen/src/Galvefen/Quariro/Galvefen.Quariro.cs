@@ -43,8 +43,8 @@ namespace Galvefen.Quariro
             // value it logs stays at zero.
             stopwatch.Reset();
             stopwatch.Start();
-            // No call sits between Start and this log line, so the time logged under GetTradeDate2
-            // is near zero.
+            // Loads the trade date; UnLoad resets it too.
+            CommonServer.GetTradeDate2();
             LogHelper.Info(String.Format("{1}.CommonServer.GetTradeDate2() {0}", stopwatch.Elapsed.TotalSeconds, this.GetType().FullName));
             stopwatch.Reset();
             #endregion

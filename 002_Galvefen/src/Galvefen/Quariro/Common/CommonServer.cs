@@ -25,10 +25,10 @@ namespace Galvefen.Quariro.Common
         private static QuantLibCalendar calenderDal = new QuantLibCalendar();
 
         /// <summary>
-        /// Starts as true, so InitCaledar never loads the calendar file or the tenor aliases unless
-        /// the flag is cleared first.
+        /// Starts as false, so the first InitCaledar loads the calendar file and the tenor aliases
+        /// and then sets it.
         /// </summary>
-        private static bool _IsFlag = true;
+        private static bool _IsFlag = false;
 
         public static void InitCaledar()
         {
@@ -307,7 +307,7 @@ namespace Galvefen.Quariro.Common
         /// <returns></returns>
         public static string ReLoadInstanceData(string key)
         {
-            return "";
+            return ServersHelper.GetResultString("galvefen/services/ICommon?wsdl", "ICommonService", "reLoadInstanceData", key);
         }
         /// <summary>
         /// 访问服务器获取Filter实例。

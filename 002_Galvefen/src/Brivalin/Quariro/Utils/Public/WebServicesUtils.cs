@@ -42,7 +42,7 @@ namespace Brivalin.Quariro.Utils.Public
 
             try
             {
-                IField fie = msg.GetHeaderField("Common");
+                IField fie = msg.GetHeaderField("Comment");
                 if (fie != null)
                 {
                     comment = fie.GetFieldValue();

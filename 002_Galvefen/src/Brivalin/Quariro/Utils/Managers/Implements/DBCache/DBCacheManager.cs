@@ -149,6 +149,7 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
             foreach (CacheItem item in _Caches.Values)
             {
                 DataTable table2 = new DataTable();
+                bool loaded = false;
                 if (item.Plugin.GetConvertMessageType() == MessageType.GALVEFENFeedMessage)
                 {
                     object objValue = item.Plugin.GetDataSource();
@@ -157,10 +158,10 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
                         GALVEFENFeedMessage msg = objValue as GALVEFENFeedMessage;
 
                         // Only a reply with code "0000" is loaded. Any other reply leaves the
-                        // table empty, yet State still becomes true, so later reads are served
-                        // from that empty cache.
+                        // table empty and State false, so later reads go to the data source again.
                         if (msg.GetHeaderField("Code") != null && msg.GetHeaderField("Code").GetFieldValue().Equals("0000"))
                         {
+                            loaded = true;
                             //此处需要获取所有字段的数据表名
                             while (msg.NextComponent() != null)
                             {
@@ -218,9 +219,9 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
                         Galvefen.Foundation.Utils.Logger.LoggerManager.Instance().GetLogger(this.GetType().Name).Warn(ex);
                     }
                 }
-                // From this point on, reads are served from the local table instead of calling the
-                // data source.
-                item.State = true;
+                // Once loaded, reads are served from the local table instead of calling the data
+                // source.
+                item.State = loaded;
             }
         }
 
@@ -360,8 +361,10 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
         /// </summary>
         public void Clear()
         {
-            // Clear also removes the registrations, so RegisterIPlugins and InitBegin must run
-            // again before the cache can be used.
+            // Clear also removes the registrations and the MQ subscriptions, so RegisterIPlugins
+            // and InitBegin must run again before the cache can be used.
+            UnsubTopics();
+            _Topics.Clear();
             foreach (CacheItem item in _Caches.Values)
             {
                 item.Table.Clear();

@@ -64,8 +64,8 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache.TableCaches
         {
             List<String> lstR = new List<String>();
             // Only one topic is subscribed, which formats to
-            // GALVEFEN.QUARIRO.TYPEOFINSTRGROUP.CHANGED.
-            lstR.Add(String.Format("GALVEFEN.{0}.TYPEOFINSTRGROUP.CHANGED", "QUARIRO"));
+            // GALVEFEN.QUARIRO.TYPEOFINSTR.CHANGED.
+            lstR.Add(String.Format("GALVEFEN.{0}.TYPEOFINSTR.CHANGED", "QUARIRO"));
             return lstR;
         }
 
