@@ -1,6 +1,10 @@
 using System.Collections.Generic;
+using System.Reflection;
+using Brivalin.Common;
+using Brivalin.Quariro.Utils.Handlers;
 using Brivalin.Quariro.Utils.Managers;
 using Galvefen.Message;
+using Galvefen.Quariro.Common;
 using Xunit;
 
 namespace Galvefen.Tests
@@ -25,13 +29,59 @@ namespace Galvefen.Tests
             return values;
         }
 
-        [Fact]
-        public void LoadFillsTheStaticDataCaches()
+        private static List<string> Cached(CacheTables table, string field)
         {
-            Assert.Equal(new[] { "CNY", "EUR", "JPY", "USD" }, Column(DBCacheManager.Instance.GetCacheDate(CacheTables.CURRENCY), "SHORTNAME"));
-            Assert.Contains("EURUSD", Column(DBCacheManager.Instance.GetCacheDate(CacheTables.PAIR), "SHORTNAME"));
-            Assert.Contains("BANKA", Column(DBCacheManager.Instance.GetCacheDate(CacheTables.CUSTOMER), "SHORTNAME"));
-            Assert.Equal(new[] { "FXDESK", "MMDESK" }, Column(DBCacheManager.Instance.GetCacheDate(CacheTables.FOLDERGROUPFOLDER), "FOLDERSHORTNAME"));
+            return Column(DBCacheManager.Instance.GetCacheDate(table), field);
+        }
+
+        [Fact]
+        public void LoadFillsTheCachesTheSessionValuesAndTheUserFilters()
+        {
+            Assert.Equal(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
+            Assert.Contains("EURUSD", Cached(CacheTables.PAIR, "SHORTNAME"));
+            Assert.Contains("LD", Cached(CacheTables.INSTRUMENT, "SHORTNAME"));
+            Assert.Contains("BANKA", Cached(CacheTables.CUSTOMER, "SHORTNAME"));
+            Assert.Contains("HQ", Cached(CacheTables.LOCATION, "SHORTNAME"));
+            Assert.Contains("FXDESK", Cached(CacheTables.FOLDER, "SHORTNAME"));
+            Assert.Contains("DEALSTATUS", Cached(CacheTables.ADBCHOICES, "CHOICENAME"));
+            Assert.Equal(new[] { "FX", "MM" }, Cached(CacheTables.TYPEOFINSTRGROUP, "SHORTNAME"));
+            Assert.Equal(new[] { "DEPO", "OUTRIGHT" }, Cached(CacheTables.TYPEOFINSTR, "SHORTNAME"));
+            Assert.Equal(new[] { "FXDESK", "MMDESK" }, Cached(CacheTables.FOLDERGROUPFOLDER, "FOLDERSHORTNAME"));
+            Assert.Equal(new[] { "BANKA" }, Cached(CacheTables.CPTYGROUPCPTY, "ATSGROUPSHORTNAME"));
+            Assert.Equal(new[] { "FRONT" }, Cached(CacheTables.ROLEGROUP, "SHORTNAME"));
+
+            Assert.Equal("CNY", CommonServer.GetLocalCurrency());
+            string tradeDate = (string)typeof(CommonServer).GetField("tradedate", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Assert.Matches(@"^\d{4}-\d{2}-\d{2}$", tradeDate);
+            Assert.Equal(new[] { "BANKA" }, DataFilterManger.Instance.GetFilterValues("HQ", "admin", KeyType.CPTY));
+        }
+
+        [Fact]
+        public void UnLoadEmptiesTheCachesAndATableThatFailsToLoadIsFetchedAgain()
+        {
+            ServerInfo web = LocalEnv.GetServerInfo("WEB");
+            string port = web.Port;
+            try
+            {
+                _session.Plugin.UnLoad();
+                Assert.Empty(Cached(CacheTables.CURRENCY, "SHORTNAME"));
+
+                // the back end cannot be reached while Load runs: every table stays unloaded
+                web.Port = "1";
+                _session.Plugin.Load();
+                Assert.Equal("9001", ((GALVEFENFeedMessage)DBCacheManager.Instance.GetCacheDate(CacheTables.CURRENCY)).GetHeaderField("Code").GetFieldValue());
+
+                // once it answers again, the unloaded table goes back to its source (in the source's order)
+                web.Port = port;
+                Assert.Equal(new[] { "CNY", "USD", "EUR", "JPY" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
+            }
+            finally
+            {
+                web.Port = port;
+                _session.Plugin.UnLoad();
+                _session.Plugin.Load();
+            }
+            Assert.Equal(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
         }
     }
 }
