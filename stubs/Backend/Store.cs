@@ -2,13 +2,15 @@
 // every service call of the client from what earlier calls stored, seeded from one small data file.
 //
 // Rows are string fields under canonical names (upper case, no underscores). The entity of a call is
-// its method name less the verb and less a By... suffix, or else the interface name less I/Service
-// (ICurrencyService.select -> CURRENCY). select-like verbs filter and return rows; insert adds rows;
-// update replaces the rows matched by key (SHORTNAME, else the first field); delete removes them; any
-// other verb stores its arguments as a row and answers 0000. Arguments are read in the forms the
-// client sends: JSON of a model or of a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED), ANI, or
-// plain values matched in order to the By<A>And<B> names ("", "ALL" or null: no filter; a comma list:
-// any of its values). A filter on a field that a row does not have is not applied to it.
+// its method name less the verb, a qualifier suffix (Page, Count, Blotter, Open, ...) and a By...
+// suffix, or else the interface name less I/Service (ICurrencyService.select -> CURRENCY).
+// select-like verbs filter and return rows; insert adds rows; update replaces the rows matched by key
+// (SHORTNAME, else the first field; a record sent as several JSON objects, its parts after it,
+// replaces the rows keyed like its first); delete removes them; any other verb stores its arguments
+// as a row and answers 0000. Arguments are read in the forms the client sends: JSON of a model or of
+// a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED), ANI, or plain values matched in order to
+// the By<A>And<B> names ("", "ALL" or null: no filter; a comma list: any of its values). A filter on
+// a field that a row does not have is not applied to it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -47,7 +49,7 @@ namespace Galvefen.Backend
             new[] { "update" },
             new[] { "delete" }
         };
-        private static readonly string[] Suffixes = { "Response", "NoFilter", "TotalPage", "Page", "Count", "Batch", "Blotter", "New" };
+        private static readonly string[] Suffixes = { "Response", "NoFilter", "TotalPage", "ByPage", "FirstPage", "Page", "Count", "Batch", "DealBlotter", "Blotter", "New", "Open", "AutoClose", "ManualClose" };
         /// <summary>Tables whose change notices go to every location.</summary>
         private static readonly string[] GlobalTables = { "LOCATION", "TYPEOFINSTR" };
 
@@ -131,7 +133,14 @@ namespace Galvefen.Backend
                     break;
                 case Verb.Update:
                     result = new List<Dictionary<string, string>>();
-                    foreach (Dictionary<string, string> change in a.Rows)
+                    if (a.Objects > 1)
+                    {
+                        // a record sent with its parts (the first object and the ones after it): replace them all
+                        table.Rows.RemoveAll(r => SameKey(r, a.Rows[0]));
+                        table.Rows.AddRange(a.Rows);
+                        result.AddRange(a.Rows);
+                    }
+                    else foreach (Dictionary<string, string> change in a.Rows)
                     {
                         foreach (Dictionary<string, string> row in table.Rows.Where(r => SameKey(r, change)))
                         {
@@ -309,6 +318,8 @@ namespace Galvefen.Backend
         public readonly List<Dictionary<string, string>> Rows = new List<Dictionary<string, string>>();
         public readonly List<JObject> Conditions = new List<JObject>();
         public string TableName;
+        /// <summary>How many arguments were JSON objects (several: a record and its parts).</summary>
+        public int Objects;
 
         public Arguments(string[] args)
         {
@@ -329,7 +340,11 @@ namespace Galvefen.Backend
                         TableName = (string)json["TableName"];
                         Conditions.AddRange(json["Conditions"].OfType<JObject>());
                     }
-                    else if (json is JObject) Rows.Add(Row((JObject)json));
+                    else if (json is JObject)
+                    {
+                        Rows.Add(Row((JObject)json));
+                        Objects++;
+                    }
                     else if (json.All(t => t is JObject)) Rows.AddRange(json.Select(t => Row((JObject)t)));
                     else Values.Add(string.Join(",", json.Select(t => t.ToString())));
                 }

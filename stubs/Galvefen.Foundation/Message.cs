@@ -58,8 +58,8 @@ namespace Galvefen.Foundation.Message
 
         /// <summary>
         /// With feedMsg the text is an ANI feed message: its Code/Comment/Exception header fields fill
-        /// the header and its records the body (a list of models, the message itself, one model, a
-        /// dictionary of counts or a list of strings).
+        /// the header and its records the body (a list of models, the message itself, one model (with
+        /// its parts, see Composite), a dictionary of counts or a list of strings).
         /// </summary>
         public static GalvefenMsg<T> DeserializeToGALVEFENMessage<T>(string s, Galvefen.Foundation.Message.Serializer.MsgSerializerType type)
         {
@@ -91,13 +91,41 @@ namespace Galvefen.Foundation.Message
                 return counts;
             }
             Type item = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) ? type.GetGenericArguments()[0] : null;
-            if (item == null) return records.Count == 0 ? null : ToModel(type, records[0]);
+            if (item == null) return records.Count == 0 ? null : Composite(type, records);
             IList list = (IList)Activator.CreateInstance(type);
             foreach (MessageComponent r in records)
             {
                 list.Add(item == typeof(string) ? (r.Fields.Count > 0 ? r.Fields[0].Value : null) : ToModel(item, r));
             }
             return list;
+        }
+
+        /// <summary>
+        /// One model from the first record; a model that holds parts (a model property, a list of models)
+        /// is a record with its details: a model part is read from the same record, a list of models from
+        /// the records after it.
+        /// </summary>
+        private static object Composite(Type type, List<MessageComponent> records)
+        {
+            object model = ToModel(type, records[0]);
+            foreach (PropertyInfo p in type.GetProperties())
+            {
+                if (!p.CanWrite || p.GetIndexParameters().Length > 0) continue;
+                Type t = p.PropertyType;
+                if (IsModel(t)) p.SetValue(model, ToModel(t, records[0]), null);
+                else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) && IsModel(t.GetGenericArguments()[0]))
+                {
+                    IList parts = (IList)Activator.CreateInstance(t);
+                    for (int i = 1; i < records.Count; i++) parts.Add(ToModel(t.GetGenericArguments()[0], records[i]));
+                    p.SetValue(model, parts, null);
+                }
+            }
+            return model;
+        }
+
+        private static bool IsModel(Type t)
+        {
+            return t.IsClass && t != typeof(string) && t != typeof(object) && !typeof(IEnumerable).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null;
         }
 
         /// <summary>Fields go to the properties whose names match ignoring case and underscores.</summary>
