@@ -82,9 +82,8 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                 List<HrAtsgroupSymbol> result_lhsg = new List<HrAtsgroupSymbol>();
                 Condition condition = new Condition();
                 condition.TableName = "HrAtsgroupSymbol";
-                // Only symbol rows whose Location compares greater than the local location
-                // parameter are loaded.
-                condition.AndCondition(new ConditionInfo("Location", LocalParams.LOCATION_PARAM, ConditionOperator.Greate, false));
+                // Only symbol rows of the local location are loaded.
+                condition.AndCondition(new ConditionInfo("Location", LocalParams.LOCATION_PARAM, ConditionOperator.Equal, false));
                 GalvefenMsg<List<HrAtsgroupSymbol>> msg_lhsg = LinkageServer.Select2(condition);
                 // If the service reports failure, the result stays an empty list, so the pair maps
                 // simply get nothing from this call.
@@ -831,6 +830,7 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                             if (!string.IsNullOrEmpty(group))
                             {
                                 CheckedListBoxItem checkitem = new CheckedListBoxItem(shortName, dicbshortname.GetT1(shortName));
+                                item.Add(checkitem);
                             }
                         }
                     }

@@ -20,9 +20,6 @@ namespace Galvefen.Quariro.ReportManager.FeeList
             string url = "galvefen/services/IFeeListReport?wsdl";
             string className = "IFeeListReportService";
             string methodName = "getHeader";
-            // The same header request is sent twice; the first result is discarded and only the
-            // second is returned, so each call costs two round trips.
-            GALVEFENFeedMessage test = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
         }

@@ -36,9 +36,7 @@ namespace Galvefen.Quariro.ReportManager.ReportLimit
             const bool isWebService = true;
             var url = "galvefen/services/ILimitReassessment?wsdl";
             var className = "ILimitReassessmentService";
-            // This operation's name ends in "Response", unlike getCreditLimitReassesment; it has
-            // to stay exactly as the service names it.
-            var methodName = "getSettlementLimitReassesmentResponse";
+            var methodName = "getSettlementLimitReassesment";
             var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
             return result;
         }

@@ -26,19 +26,18 @@ namespace Galvefen.Quariro.DataManager.AccountData.AcctLedger
         }
 
         /// <summary>
-        /// The params array is accepted but not forwarded; this uses the argument-less
-        /// ServersHelper overload.
+        /// Sends the SQL arguments to the ledger service.
         /// </summary>
         public static GALVEFENFeedMessage SelectBySql(params string[] args)
         {
             string _url = @"galvefen/services/IAcctLedger?wsdl";
             string _className = @"IAcctLedgerService";
             string _methodName = @"selectBySql";
-            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName);
+            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
         }
 
         /// <summary>
-        /// Only this method forwards its arguments to the ledger service.
+        /// Forwards its arguments to the ledger service, like SelectBySql.
         /// </summary>
         public static GALVEFENFeedMessage SelectByDate(params string[] args)
         {
