@@ -2,13 +2,14 @@
 // every service call of the client from what earlier calls stored, seeded from one small data file.
 //
 // Rows are string fields under canonical names (upper case, no underscores). The entity of a call is
-// its method name less the verb and less a By... suffix, or else the interface name less I/Service
-// (ICurrencyService.select -> CURRENCY). select-like verbs filter and return rows; insert adds rows;
-// update replaces the rows matched by key (SHORTNAME, else the first field); delete removes them; any
-// other verb stores its arguments as a row and answers 0000. Arguments are read in the forms the
-// client sends: JSON of a model or of a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED), ANI, or
-// plain values matched in order to the By<A>And<B> names ("", "ALL" or null: no filter; a comma list:
-// any of its values). A filter on a field that a row does not have is not applied to it.
+// its method name less the verb (also as Entity_verb) and less a By... suffix, or else the interface
+// name less I/Service (ICurrencyService.select -> CURRENCY). select-like verbs filter and return rows;
+// insert adds rows; update replaces the rows matched by key (SHORTNAME, else the first field); delete
+// removes them; any other verb stores its arguments as a row and answers 0000. Arguments are read in
+// the forms the client sends: JSON of a model or of a Condition, XML (<dataroot>, <Body><TABLE>,
+// ATSFEED), ANI, or plain values matched in order to the By<A>And<B> names ("", "ALL" or null: no
+// filter; a comma list: any of its values); <FILTER><CRITERIA> and SQL where text (F = 'v' and ...)
+// filter by equality. A filter on a field that a row does not have is not applied to it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -167,6 +168,7 @@ namespace Galvefen.Backend
         /// <summary>Verb, entity and By-field names of a method.</summary>
         public static void Parse(string className, string method, out Verb verb, out string entity, out List<string> by)
         {
+            method = Regex.Replace(method, "^([A-Za-z0-9]+)_(select|insert|update|delete|search)$", "$2_$1");
             string rest = method;
             verb = Verb.Other;
             for (int v = 0; v < Verbs.Length && verb == Verb.Other; v++)
@@ -195,6 +197,7 @@ namespace Galvefen.Backend
                 foreach (string s in Suffixes) if (trimmed.EndsWith(s)) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
                 if (trimmed != rest) { rest = trimmed; again = true; }
             }
+            rest = Regex.Replace(rest, "(?<=[a-z0-9])By$", "");
             Match split = Regex.Match(rest, "(?<=^|[a-z0-9])By(?=[A-Za-z_])");
             if (split.Success)
             {
@@ -219,6 +222,10 @@ namespace Galvefen.Backend
                 string v = a.Values[i];
                 if (string.IsNullOrEmpty(v) || v == "ALL" || !row.ContainsKey(by[i])) continue;
                 if (!v.Split(',').Select(s => s.Trim()).Contains(row[by[i]])) return false;
+            }
+            foreach (KeyValuePair<string, string> f in a.Criteria)
+            {
+                if (f.Value != "" && row.ContainsKey(f.Key) && row[f.Key] != f.Value) return false;
             }
             foreach (JObject c in a.Conditions)
             {
@@ -308,7 +315,10 @@ namespace Galvefen.Backend
         public readonly List<string> Values = new List<string>();
         public readonly List<Dictionary<string, string>> Rows = new List<Dictionary<string, string>>();
         public readonly List<JObject> Conditions = new List<JObject>();
+        /// <summary>Field = value filters of a &lt;FILTER&gt;&lt;CRITERIA&gt; or an SQL where text (F = 'v' and ...).</summary>
+        public readonly Dictionary<string, string> Criteria = new Dictionary<string, string>();
         public string TableName;
+        private const string Where = @"^(?i:where\s+)?\w+\s*=\s*'[^']*'(\s+(?i:and)\s+\w+\s*=\s*'[^']*')*$";
 
         public Arguments(string[] args)
         {
@@ -337,7 +347,11 @@ namespace Galvefen.Backend
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.LoadXml(s);
-                    if (doc.DocumentElement.Name == "ATSFEED")
+                    if (doc.DocumentElement.Name == "FILTER")
+                    {
+                        foreach (KeyValuePair<string, string> f in Store.Fields(doc.DocumentElement)) Criteria[f.Key] = f.Value;
+                    }
+                    else if (doc.DocumentElement.Name == "ATSFEED")
                     {
                         GALVEFENFeedMessage msg = new GALVEFENFeedMessage();
                         msg.FromXml(s);
@@ -349,6 +363,10 @@ namespace Galvefen.Backend
                         if (records.Count == 0) records.Add(doc.DocumentElement);
                         Rows.AddRange(records.Select(Store.Fields));
                     }
+                }
+                else if (Regex.IsMatch(s, Where))
+                {
+                    foreach (Match m in Regex.Matches(s, @"(\w+)\s*=\s*'([^']*)'")) Criteria[Store.Canonical(m.Groups[1].Value)] = m.Groups[2].Value;
                 }
                 else
                 {
