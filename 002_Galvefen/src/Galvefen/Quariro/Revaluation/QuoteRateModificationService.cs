@@ -1,4 +1,5 @@
 using Galvefen.Foundation.Condition;
+using Galvefen.Foundation.Message;
 using Galvefen.Message;
 using Galvefen.Model.DataManager.StaticData;
 using Galvefen.Quariro.BaseServer;
@@ -17,12 +18,11 @@ namespace Galvefen.Quariro.Revaluation
         }
 
         /// <summary>
-        /// This method uses the path "IPairQuotesModificationService". The other spot methods use
-        /// "PairQuotesModificationService", without the leading "I".
+        /// Queries spot quotes through the "select" operation.
         /// </summary>
         public static GALVEFENFeedMessage SearchSpotPionts(params string[] args)
         {
-            string uri = "galvefen/services/IPairQuotesModificationService?wsdl";
+            string uri = "galvefen/services/PairQuotesModificationService?wsdl";
             string serviceName = "IPairQuotesModificationService";
             string methodName = "select";
             return ServersHelper.GetResultGalvefenFeedMSG(uri, serviceName, methodName, true, args);
@@ -106,14 +106,19 @@ namespace Galvefen.Quariro.Revaluation
         }
 
         /// <summary>
-        /// This method makes no remote call and always returns a new empty list, whatever shortName
-        /// and tenor are passed.
+        /// Queries the points of one pair and tenor through the "select" operation, with a
+        /// condition on the Points table; an empty list when nothing comes back.
         /// </summary>
         public static List<Points> SelectPointsByPairAndTenor(string shortName, string tenor)
         {
-            List<Points> records = new List<Points>();
-
-            return records;
+            Condition condition = new Condition();
+            condition.TableName = "Points";
+            condition.AndCondition("Pair", shortName, ConditionOperator.Equal);
+            condition.AndCondition("MaturityShortname", tenor, ConditionOperator.Equal);
+            string uri = "galvefen/services/PointsModificationService?wsdl";
+            string serviceName = "IPointsModificationService";
+            string methodName = "select";
+            return ServersHelper.GetResultMSG<List<Points>>(uri, serviceName, methodName, MsgHelper.Serializer(condition)).Body ?? new List<Points>();
         }
 
         /// <summary>
