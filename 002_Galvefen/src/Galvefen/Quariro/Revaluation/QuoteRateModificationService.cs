@@ -113,8 +113,8 @@ namespace Galvefen.Quariro.Revaluation
         {
             Condition condition = new Condition();
             condition.TableName = "Points";
-            condition.AndCondition("Pair", shortName, ConditionOperator.Equal);
-            condition.AndCondition("MaturityShortname", tenor, ConditionOperator.Equal);
+            condition.AndCondition("Pair", shortName, ConditionOperator.Equal, false);
+            condition.AndCondition("MaturityShortname", tenor, ConditionOperator.Equal, false);
             string uri = "galvefen/services/PointsModificationService?wsdl";
             string serviceName = "IPointsModificationService";
             string methodName = "select";
