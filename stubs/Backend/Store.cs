@@ -10,8 +10,8 @@
 // arguments as a row and answers 0000. Arguments are read in the forms the client sends: JSON of a
 // model or of a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED), ANI, or plain values matched in
 // order to the By<A>And<B> names ("", "ALL" or null: no filter; a comma list: any of its values);
-// <FILTER><CRITERIA> and SQL where text (F = 'v' and ...) filter by equality. A filter on a field that
-// a row does not have is not applied to it.
+// <FILTER><CRITERIA> and SQL where text (F = 'v' and ...) filter by equality; these filters are not
+// applied to a row that lacks their field, while a Condition's are (the row holds none of its values).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -239,8 +239,9 @@ namespace Galvefen.Backend
             foreach (JObject c in a.Conditions)
             {
                 string field = Canonical((string)c["Field"]);
-                if (!row.ContainsKey(field)) continue;
-                string have = row[field];
+                string have;
+                // a row without the field holds none of the values: only NotEqual keeps it
+                if (!row.TryGetValue(field, out have)) { if ((string)c["Operator"] == "NotEqual") continue; return false; }
                 JToken value = c["Value"];
                 string want = value is JArray ? null : (string)value;
                 switch ((string)c["Operator"])
