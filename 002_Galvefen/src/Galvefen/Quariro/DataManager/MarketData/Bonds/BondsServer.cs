@@ -92,7 +92,7 @@ namespace Galvefen.Quariro.DataManager.MarketData.Bonds
         {
             string url = "galvefen/services/Bonds?wsdl";
             string className = "IBondsService";
-            string methodName = "uddate";
+            string methodName = "update";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, true, args);
         }

@@ -70,9 +70,8 @@ namespace Galvefen.Quariro.DataManager.StaticData.Bond
         /// <returns></returns>
         public static GALVEFENFeedMessage selectAlternativeIds(params string[] args)
         {
-            // This calls the same remote "select" operation as Select, but with arguments, so
-            // whatever criteria the caller builds decide the result.
-            string MethodName = "select";
+            // The alternative-id select of this region; the caller's criteria decide the result.
+            string MethodName = "selectBONDALTERNATIVEID";
             return ServersHelper.GetResultGalvefenFeedMSG(BondServer.strURL, BondServer.strClassName, MethodName, true, args);
         }
 

@@ -19,16 +19,16 @@ namespace Galvefen.Quariro.DataManager.StaticData.Clients
         static private GALVEFENFeedMessage m_cache = null;
 
         /// <summary>
-        /// Cached list of clients that are not locked, kept separately from the full list but
-        /// sharing the same timestamp.
+        /// Cached list of clients that are not locked, kept separately from the full list with its
+        /// own timestamp.
         /// </summary>
         static private GALVEFENFeedMessage m_notLockedCache = null;
 
         /// <summary>
-        /// Set once when the class is first used and never updated, so after 15 minutes both caches
-        /// refetch on every call.
+        /// Time of the last fetch of each list; the 15-minute window runs from there.
         /// </summary>
         static private DateTime m_cacheTime = DateTime.Now;
+        static private DateTime m_notLockedCacheTime = DateTime.Now;
 
         /// <summary>
         /// Clears both lists so the next cached read goes back to the server.
@@ -47,6 +47,7 @@ namespace Galvefen.Quariro.DataManager.StaticData.Clients
             if (m_cache == null || m_cacheTime.AddMinutes(15) < DateTime.Now || m_cache.GetHeaderField("Code") == null||m_cache.GetHeaderField("Code").GetFieldValue()!="0000")
             {
                 m_cache = SelectClients();
+                m_cacheTime = DateTime.Now;
             }
             return m_cache;
         }
@@ -59,9 +60,10 @@ namespace Galvefen.Quariro.DataManager.StaticData.Clients
         {
             // Same expiry and success-code rules as SelectClients_Cache, applied to the not-locked
             // list.
-            if (m_notLockedCache == null || m_cacheTime.AddMinutes(15) < DateTime.Now || m_notLockedCache.GetHeaderField("Code") == null || m_notLockedCache.GetHeaderField("Code").GetFieldValue() != "0000")
+            if (m_notLockedCache == null || m_notLockedCacheTime.AddMinutes(15) < DateTime.Now || m_notLockedCache.GetHeaderField("Code") == null || m_notLockedCache.GetHeaderField("Code").GetFieldValue() != "0000")
             {
                 m_notLockedCache = SelectClientsIsNotLocked();
+                m_notLockedCacheTime = DateTime.Now;
             }
             return m_notLockedCache;
         }
