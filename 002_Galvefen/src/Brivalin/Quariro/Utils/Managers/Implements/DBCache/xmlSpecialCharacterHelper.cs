@@ -40,13 +40,13 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
             { 
                 return "";
             }
-            // "&amp;" is restored first, so "&amp;lt;" becomes "&lt;" rather than "<". The result
-            // is not always the exact inverse of XmlSpecial2Normal.
-            strValue = strValue.Replace("&amp;", "&");
+            // "&amp;" is restored last, so "&amp;lt;" becomes "&lt;" rather than "<", the exact
+            // inverse of XmlSpecial2Normal.
             strValue = strValue.Replace("&lt;", "<");
             strValue = strValue.Replace("&gt;", ">");
             strValue = strValue.Replace("&apos;", "'");
             strValue = strValue.Replace("&quot;", "\"");
+            strValue = strValue.Replace("&amp;", "&");
             return strValue;
 
         }
