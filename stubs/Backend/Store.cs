@@ -195,7 +195,7 @@ namespace Galvefen.Backend
                 foreach (string s in Suffixes) if (trimmed.EndsWith(s)) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
                 if (trimmed != rest) { rest = trimmed; again = true; }
             }
-            Match split = Regex.Match(rest, "(?<=^|[a-z0-9])By(?=[A-Za-z_])");
+            Match split = Regex.Match(rest, "(?<=^|[A-Za-z0-9])By(?=[A-Za-z_])");
             if (split.Success)
             {
                 string byPart = rest.Substring(split.Index + 2);
