@@ -99,10 +99,8 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
                         // The widest label sets the fixed label column width. With a 5 character
                         // label the column is (5 + 3) * 6 = 48 pixels.
                         MaxWidth = pObject.GetMaxLengthLabelName().Length;
-                        // The loop runs once per column but adds two styles each time, so twice as
-                        // many styles as columns are added. The table uses only the first
-                        // ColumnCount of them.
-                        for (int i = 0; i < finalPanel.ColumnCount; i++)
+                        // Each pass adds a label style and an editor style, so the loop steps by two.
+                        for (int i = 0; i < finalPanel.ColumnCount; i += 2)
                         {
                             finalPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, (MaxWidth + 3) * 6));
                             // Each editor column gets an equal share of the percent space. With 6
@@ -157,10 +155,9 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
                             break;
                         case "Layout"://TableLayoutPanel
                             TableLayoutPanel newTable = new TableLayoutPanel();
-                            // The nested table takes its span and name from the parent group, not
-                            // from groupObject. The Name is then replaced with groupObject.Name
-                            // further down.
-                            Location span = Splite(main.Span);
+                            // The nested table takes its own span. The Name is then replaced with
+                            // groupObject.Name further down.
+                            Location span = Splite(groupObject.Span);
                             newTable.ColumnCount = span.x * 2;
                             newTable.RowCount = span.y;
                             newTable.Name = main.Name;
@@ -198,12 +195,11 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
 
                     if (control is TableLayoutPanel)
                     {
-                        // Location and Span are "x,y" cell coordinates. The group's column is used
-                        // as given, but its column span is doubled to cover label and editor
-                        // pairs.
+                        // Location and Span are "x,y" cell coordinates. The group's column and
+                        // column span are doubled to cover label and editor pairs.
                         Location groupLocation = Splite(groupObject.Location);
                         Location groupSpan = Splite(groupObject.Span);
-                        (control as TableLayoutPanel).Controls.Add(tempGroup, groupLocation.x, groupLocation.y);
+                        (control as TableLayoutPanel).Controls.Add(tempGroup, groupLocation.x * 2, groupLocation.y);
                         (control as TableLayoutPanel).SetColumnSpan(tempGroup, groupSpan.x * 2);
                         (control as TableLayoutPanel).SetRowSpan(tempGroup, groupSpan.y);
                     }
