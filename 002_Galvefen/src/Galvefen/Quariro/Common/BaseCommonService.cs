@@ -134,6 +134,7 @@ namespace Galvefen.Quariro.Common
             registerService(ServiceKey.Pbox_GetSpotQuoteRateReportBo, "PBOX_SYMBOLPAIRSPBOXRATESNAP.SELECT.DEF");
             registerService(ServiceKey.Pbox_GetAllTenors, "MATURITYCLASSES.SELECT.DEF");
             registerService(ServiceKey.Pbox_GetShowSpotSpread, "PBOX_RATESNAP.SELECT.DEF");
+            registerService(ServiceKey.Pbox_GetShowFwdSpread, "PBOX_RATESNAP.FWD.SELECT.DEF");
             registerService(ServiceKey.Pbox_GetShowFWDSNap, "PBOX_RATESNAP.FWD.SELECT.DEF");
             registerService(ServiceKey.Pbox_GetShowSNap, "PBOX_RATESNAP.SELECT");
             registerService(ServiceKey.Pbox_MoniterAction, "SP_POBX_RATE_MODIFY.DEF");

@@ -24,50 +24,50 @@ namespace Galvefen.Quariro.Utilites.UserManagement
         }
 
         /// <summary>
-        /// The server method called here is "selectUserRoleByShortName".
+        /// The server method called here is "selectModulesByShortName".
         /// </summary>
         public static GALVEFENFeedMessage SelectByShortName(params string[] args)
         {
             string _PortUrl = "/galvefen/services/UserManagement?wsdl";
             string _GalvefenFactoryName = "IUserManagementService";
-            string _MethodName = "selectUserRoleByShortName";
+            string _MethodName = "selectModulesByShortName";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
         /// <summary>
-        /// The server method called here is "insertUserRole".
+        /// The server method called here is "insertModules".
         /// </summary>
         public static GALVEFENFeedMessage Insert(params string[] args)
         {
             string _PortUrl = "/galvefen/services/UserManagement?wsdl";
             string _GalvefenFactoryName = "IUserManagementService";
-            string _MethodName = "insertUserRole";
+            string _MethodName = "insertModules";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
         /// <summary>
-        /// The server method called here is "updateUserRole".
+        /// The server method called here is "updateModules".
         /// </summary>
         public static GALVEFENFeedMessage Update(params string[] args)
         {
             string _PortUrl = "/galvefen/services/UserManagement?wsdl";
             string _GalvefenFactoryName = "IUserManagementService";
-            string _MethodName = "updateUserRole";
+            string _MethodName = "updateModules";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
 
         /// <summary>
-        /// The server method called here is "deleteUserRole".
+        /// The server method called here is "deleteModules".
         /// </summary>
         public static GALVEFENFeedMessage Delete(params string[] args)
         {
             string _PortUrl = "/galvefen/services/UserManagement?wsdl";
             string _GalvefenFactoryName = "IUserManagementService";
-            string _MethodName = "deleteUserRole";
+            string _MethodName = "deleteModules";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }

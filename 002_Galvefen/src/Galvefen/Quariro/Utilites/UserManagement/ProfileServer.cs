@@ -44,8 +44,7 @@ namespace Galvefen.Quariro.Utilites.UserManagement
             string _GalvefenFactoryName = "IUserManagementService";
             string _MethodName = "insertProfile";
 
-            // The last argument is null, not args, so whatever the caller passes is not sent.
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, null);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
         /// <summary>
