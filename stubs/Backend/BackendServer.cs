@@ -199,12 +199,12 @@ namespace Galvefen.Backend
             return Store.Feed("Login", "0000", "Success", "", new[] { reply });
         }
 
-        /// <summary>A named task "ENTITY.VERB.DEF" runs that verb on that entity with the &lt;Body&gt;&lt;TABLE&gt; parameters.</summary>
+        /// <summary>A named task "ENTITY[.QUALIFIER].VERB.DEF" runs its first verb on that entity with the &lt;Body&gt;&lt;TABLE&gt; parameters.</summary>
         private Galvefen.Message.GALVEFENFeedMessage Task(string[] args)
         {
             string[] task = (args.Length > 0 && args[0] != null ? args[0] : "TASK.RUN").Split('.');
-            Verb verb;
-            if (!Enum.TryParse(task.Length > 1 ? task[1] : "", true, out verb)) verb = Verb.Other;
+            Verb verb = Verb.Other;
+            foreach (string part in task.Skip(1)) if (Enum.TryParse(part, true, out verb) && Enum.IsDefined(typeof(Verb), verb)) break; else verb = Verb.Other;
             return _store.Run(verb, task[0], new List<string>(), new Arguments(args.Skip(1).ToArray()), false);
         }
     }

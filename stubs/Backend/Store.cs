@@ -48,6 +48,8 @@ namespace Galvefen.Backend
             new[] { "delete" }
         };
         private static readonly string[] Suffixes = { "Response", "NoFilter", "TotalPage", "Page", "Count", "Batch", "Blotter", "New" };
+        /// <summary>Relation lookups (selectXLinkChildren) read the links of the entity they follow.</summary>
+        private static readonly string[] Relations = { "Children", "Parent" };
         /// <summary>Tables whose change notices go to every location.</summary>
         private static readonly string[] GlobalTables = { "LOCATION", "TYPEOFINSTR" };
 
@@ -193,6 +195,7 @@ namespace Galvefen.Backend
                 again = false;
                 string trimmed = Regex.Replace(rest, "[0-9]+$", "");
                 foreach (string s in Suffixes) if (trimmed.EndsWith(s)) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
+                foreach (string s in Relations) if (trimmed.EndsWith(s) && trimmed.Length > s.Length) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
                 if (trimmed != rest) { rest = trimmed; again = true; }
             }
             Match split = Regex.Match(rest, "(?<=^|[a-z0-9])By(?=[A-Za-z_])");
