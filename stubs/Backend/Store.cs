@@ -51,6 +51,8 @@ namespace Galvefen.Backend
             new[] { "delete" }
         };
         private static readonly string[] Suffixes = { "Response", "NoFilter", "TotalPage", "ByPage", "FirstPage", "Page", "Count", "Batch", "DealBlotter", "Blotter", "New", "Open", "AutoClose", "ManualClose" };
+        /// <summary>Relation lookups (selectXLinkChildren) read the links of the entity they follow.</summary>
+        private static readonly string[] Relations = { "Children", "Parent" };
         /// <summary>Tables whose change notices go to every location.</summary>
         private static readonly string[] GlobalTables = { "LOCATION", "TYPEOFINSTR" };
 
@@ -204,6 +206,7 @@ namespace Galvefen.Backend
                 again = false;
                 string trimmed = Regex.Replace(rest, "[0-9]+$", "");
                 foreach (string s in Suffixes) if (trimmed.EndsWith(s)) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
+                foreach (string s in Relations) if (trimmed.EndsWith(s) && trimmed.Length > s.Length) trimmed = trimmed.Substring(0, trimmed.Length - s.Length);
                 if (trimmed != rest) { rest = trimmed; again = true; }
             }
             rest = Regex.Replace(rest, "(?<=[a-z0-9])By$", "");
