@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using Brivalin.Common;
 using Brivalin.Quariro.Utils.Constants;
 using Galvefen.Backend;
@@ -46,6 +47,27 @@ namespace Galvefen.Tests
             };
             LocalParams.LOCATION_PARAM = user.GetField("LOCATION").GetFieldValue();
             Plugin.Load();
+        }
+
+        /// <summary>
+        /// Waits up to 5 s for a change notice to reach the caches. The MQ thread changes a cached
+        /// DataTable while a read may be walking it (DBCacheManager takes no lock), so a read that
+        /// throws is tried again.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                try
+                {
+                    if (condition()) return true;
+                }
+                catch (Exception)
+                {
+                }
+                Thread.Sleep(100);
+            }
+            return false;
         }
 
         public void Dispose()

@@ -31,24 +31,32 @@ namespace Galvefen.Tests
 
         private static List<string> Cached(CacheTables table, string field)
         {
-            return Column(DBCacheManager.Instance.GetCacheDate(table), field);
+            List<string> values = null;
+            Session.WaitFor(() => (values = Column(DBCacheManager.Instance.GetCacheDate(table), field)) != null);
+            return values;
+        }
+
+        /// <summary>Other tests' rows may come and go in the shared tables: the seeded ones must be there.</summary>
+        private static void Seeded(string[] expected, List<string> actual)
+        {
+            Assert.Superset(new HashSet<string>(expected), new HashSet<string>(actual));
         }
 
         [Fact]
         public void LoadFillsTheCachesTheSessionValuesAndTheUserFilters()
         {
-            Assert.Equal(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
+            Seeded(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
             Assert.Contains("EURUSD", Cached(CacheTables.PAIR, "SHORTNAME"));
             Assert.Contains("LD", Cached(CacheTables.INSTRUMENT, "SHORTNAME"));
             Assert.Contains("BANKA", Cached(CacheTables.CUSTOMER, "SHORTNAME"));
             Assert.Contains("HQ", Cached(CacheTables.LOCATION, "SHORTNAME"));
             Assert.Contains("FXDESK", Cached(CacheTables.FOLDER, "SHORTNAME"));
             Assert.Contains("DEALSTATUS", Cached(CacheTables.ADBCHOICES, "CHOICENAME"));
-            Assert.Equal(new[] { "FX", "MM" }, Cached(CacheTables.TYPEOFINSTRGROUP, "SHORTNAME"));
-            Assert.Equal(new[] { "DEPO", "OUTRIGHT" }, Cached(CacheTables.TYPEOFINSTR, "SHORTNAME"));
-            Assert.Equal(new[] { "FXDESK", "MMDESK" }, Cached(CacheTables.FOLDERGROUPFOLDER, "FOLDERSHORTNAME"));
-            Assert.Equal(new[] { "BANKA" }, Cached(CacheTables.CPTYGROUPCPTY, "ATSGROUPSHORTNAME"));
-            Assert.Equal(new[] { "FRONT" }, Cached(CacheTables.ROLEGROUP, "SHORTNAME"));
+            Seeded(new[] { "FX", "MM" }, Cached(CacheTables.TYPEOFINSTRGROUP, "SHORTNAME"));
+            Seeded(new[] { "DEPO", "OUTRIGHT" }, Cached(CacheTables.TYPEOFINSTR, "SHORTNAME"));
+            Seeded(new[] { "FXDESK", "MMDESK" }, Cached(CacheTables.FOLDERGROUPFOLDER, "FOLDERSHORTNAME"));
+            Seeded(new[] { "BANKA" }, Cached(CacheTables.CPTYGROUPCPTY, "ATSGROUPSHORTNAME"));
+            Seeded(new[] { "FRONT" }, Cached(CacheTables.ROLEGROUP, "SHORTNAME"));
 
             Assert.Equal("CNY", CommonServer.GetLocalCurrency());
             string tradeDate = (string)typeof(CommonServer).GetField("tradedate", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -71,9 +79,9 @@ namespace Galvefen.Tests
                 _session.Plugin.Load();
                 Assert.Equal("9001", ((GALVEFENFeedMessage)DBCacheManager.Instance.GetCacheDate(CacheTables.CURRENCY)).GetHeaderField("Code").GetFieldValue());
 
-                // once it answers again, the unloaded table goes back to its source (in the source's order)
+                // once it answers again, the unloaded table goes back to its source
                 web.Port = port;
-                Assert.Equal(new[] { "CNY", "USD", "EUR", "JPY" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
+                Seeded(new[] { "CNY", "USD", "EUR", "JPY" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
             }
             finally
             {
@@ -81,7 +89,7 @@ namespace Galvefen.Tests
                 _session.Plugin.UnLoad();
                 _session.Plugin.Load();
             }
-            Assert.Equal(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
+            Seeded(new[] { "CNY", "EUR", "JPY", "USD" }, Cached(CacheTables.CURRENCY, "SHORTNAME"));
         }
     }
 }

@@ -70,26 +70,6 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(ServersHelper.GetResultGalvefenFeedMSG("galvefen/services/T7Seed?wsdl", "IT7SeedService", verb + entity, true, arg)));
         }
 
-        /// <summary>
-        /// Waits up to 5 s for the caches to follow the change notices. A read that races the MQ thread's
-        /// change of the same DataTable can throw (DBCacheManager takes no lock), so it is tried again.
-        /// </summary>
-        private static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 50; i++)
-            {
-                try
-                {
-                    if (condition()) return true;
-                }
-                catch (Exception)
-                {
-                }
-                Thread.Sleep(100);
-            }
-            return false;
-        }
-
         #endregion
 
         /// <summary>Job 1: sign-in refused, caches cleared first, LoginCheck, session calls, licence refused.</summary>
@@ -373,14 +353,14 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "Shanghai", "Hong Kong branch" }, Mine(LocationServer.Select(), "NAME"));
             LocationServer.Delete("T7_SH");
             Assert.Equal(new[] { "T7_HK" }, StartTests.Column(LocationServer.SelectByShortName("T7_HK"), "SHORTNAME"));
-            Assert.True(WaitFor(() => cache().SequenceEqual(new[] { "T7_HK" })));
+            Assert.True(Session.WaitFor(() => cache().SequenceEqual(new[] { "T7_HK" })));
 
             LocationExtAppServer.Insert(Rows("ExtApp", "SHORTNAME=T7_CFETS;LOCATION=T7_HK", "SHORTNAME=T7_SWIFT;LOCATION=T7_HK"));
             LocationExtAppServer.Delete("T7_CFETS");
             Assert.Equal(new[] { "T7_SWIFT" }, Mine(LocationExtAppServer.SelectLocationExtAppByShortName(""), "SHORTNAME"));
 
             LocationServer.Delete("T7_HK");
-            Assert.True(WaitFor(() => cache().Count == 0));
+            Assert.True(Session.WaitFor(() => cache().Count == 0));
         }
     }
 }

@@ -49,18 +49,6 @@ namespace Galvefen.Tests
             return values.Count == 0 ? null : values[0];
         }
 
-        /// <summary>Waits a few seconds at most for a change notice to reach the cache.</summary>
-        internal static bool Until(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (watch.Elapsed > TimeSpan.FromSeconds(5)) return false;
-                Thread.Sleep(50);
-            }
-            return true;
-        }
-
         [Fact]
         public void CachesFollowServerChangesThroughChangeNotices()
         {
@@ -68,33 +56,33 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(CurrencyServer.Insert("<dataroot>"
                 + "<Currency><SHORTNAME>T12_AAA</SHORTNAME><NAME>T12 A &amp; &lt;B&gt;</NAME><LOCATION>HQ</LOCATION></Currency>"
                 + "<Currency><SHORTNAME>T12_BBB</SHORTNAME><NAME>T12 B</NAME><LOCATION>HQ</LOCATION></Currency></dataroot>")));
-            Assert.True(Until(() => Cached(CacheTables.CURRENCY).Contains("T12_AAA") && Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
+            Assert.True(Session.WaitFor(() => Cached(CacheTables.CURRENCY).Contains("T12_AAA") && Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
             Assert.Equal("T12 A & <B>", CachedField(CacheTables.CURRENCY, "T12_AAA", "NAME"));
 
             // UPDATE replaces the cached row.
             CurrencyServer.Update("<dataroot><Currency><SHORTNAME>T12_AAA</SHORTNAME><NAME>T12 A2</NAME></Currency></dataroot>");
-            Assert.True(Until(() => CachedField(CacheTables.CURRENCY, "T12_AAA", "NAME") == "T12 A2"));
+            Assert.True(Session.WaitFor(() => CachedField(CacheTables.CURRENCY, "T12_AAA", "NAME") == "T12 A2"));
 
             // DELETE removes one row and leaves the other.
             CurrencyServer.Delete("T12_BBB");
-            Assert.True(Until(() => !Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
             Assert.Contains("T12_AAA", Cached(CacheTables.CURRENCY));
             CurrencyServer.Delete("T12_AAA");
-            Assert.True(Until(() => !Cached(CacheTables.CURRENCY).Contains("T12_AAA")));
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("T12_AAA")));
 
             // A pair is only updated: a disabled pair leaves the cache, an enabled one comes back with its new rate.
             string spot = CachedField(CacheTables.PAIR, "EURUSD", "SPOTRATE");
             PairServer.Update("<dataroot><Pair><SHORTNAME>EURUSD</SHORTNAME><SPOTRATE>1.11111</SPOTRATE><ISENABLE>N</ISENABLE></Pair></dataroot>");
-            Assert.True(Until(() => !Cached(CacheTables.PAIR).Contains("EURUSD")));
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.PAIR).Contains("EURUSD")));
             PairServer.Update("<dataroot><Pair><SHORTNAME>EURUSD</SHORTNAME><SPOTRATE>" + spot + "</SPOTRATE><ISENABLE>Y</ISENABLE></Pair></dataroot>");
-            Assert.True(Until(() => CachedField(CacheTables.PAIR, "EURUSD", "SPOTRATE") == spot));
+            Assert.True(Session.WaitFor(() => CachedField(CacheTables.PAIR, "EURUSD", "SPOTRATE") == spot));
             Assert.Equal("EUR/USD", CachedField(CacheTables.PAIR, "EURUSD", "NAME"));
 
             // A customer deleted by its short name alone (CustomerServer adds the location).
             CustomerServer.Insert("<dataroot><Customer><SHORTNAME>T12_CPTY</SHORTNAME><NAME>T12 Cpty</NAME><LOCATION>HQ</LOCATION></Customer></dataroot>");
-            Assert.True(Until(() => Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
+            Assert.True(Session.WaitFor(() => Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
             Assert.Equal("0000", Code(CustomerServer.Delete("T12_CPTY")));
-            Assert.True(Until(() => !Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
         }
 
         [Fact]
@@ -107,20 +95,20 @@ namespace Galvefen.Tests
                 // Notices are handled in order: once T12_IN is cached, T12_OUT's notice has been seen.
                 FolderServer.Insert("<dataroot><Folder><SHORTNAME>T12_OUT</SHORTNAME><NAME>T12 out</NAME><PORTFOLIOSSHORTNAME>T12_ELSEWHERE</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
                 FolderServer.Insert("<dataroot><Folder><SHORTNAME>T12_IN</SHORTNAME><NAME>T12 in</NAME><PORTFOLIOSSHORTNAME>TRADING</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
-                Assert.True(Until(() => Cached(CacheTables.FOLDER).Contains("T12_IN")));
+                Assert.True(Session.WaitFor(() => Cached(CacheTables.FOLDER).Contains("T12_IN")));
                 Assert.DoesNotContain("T12_OUT", Cached(CacheTables.FOLDER));
 
                 // A head-office user takes every folder.
                 LocalEnv.UserInfo.IsBranch = "N";
                 FolderServer.Update("<dataroot><Folder><SHORTNAME>T12_OUT</SHORTNAME><NAME>T12 out 2</NAME></Folder></dataroot>");
-                Assert.True(Until(() => CachedField(CacheTables.FOLDER, "T12_OUT", "NAME") == "T12 out 2"));
+                Assert.True(Session.WaitFor(() => CachedField(CacheTables.FOLDER, "T12_OUT", "NAME") == "T12 out 2"));
             }
             finally
             {
                 LocalEnv.UserInfo.IsBranch = isBranch;
                 FolderServer.Delete("T12_OUT");
                 FolderServer.Delete("T12_IN");
-                Until(() => !Cached(CacheTables.FOLDER).Contains("T12_OUT") && !Cached(CacheTables.FOLDER).Contains("T12_IN"));
+                Session.WaitFor(() => !Cached(CacheTables.FOLDER).Contains("T12_OUT") && !Cached(CacheTables.FOLDER).Contains("T12_IN"));
             }
         }
 

@@ -116,17 +116,6 @@ namespace Galvefen.Tests
             return MsgHelper.Serializer(c);
         }
 
-        /// <summary>Change notices reach the caches a moment later.</summary>
-        private static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 50; i++)
-            {
-                if (condition()) return true;
-                Thread.Sleep(100);
-            }
-            return condition();
-        }
-
         private static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -287,13 +276,13 @@ namespace Galvefen.Tests
                 Assert.Equal("0000", Code(CurrencyServer.Delete("T8_C1")));
                 CurrencyServer.ClearCache();
                 Assert.Equal(new[] { "T8_C2" }, T8(CurrencyServer.Select_Cache()));
-                Assert.True(WaitFor(() => T8Cache(CacheTables.CURRENCY).SequenceEqual(new[] { "T8_C2" })));
+                Assert.True(Session.WaitFor(() => T8Cache(CacheTables.CURRENCY).SequenceEqual(new[] { "T8_C2" })));
             }
             finally
             {
                 CurrencyServer.Delete("T8_C1");
                 CurrencyServer.Delete("T8_C2");
-                WaitFor(() => T8Cache(CacheTables.CURRENCY).Count == 0);
+                Session.WaitFor(() => T8Cache(CacheTables.CURRENCY).Count == 0);
             }
         }
 
@@ -443,7 +432,7 @@ namespace Galvefen.Tests
 
                 Assert.Equal("0000", Code(CustomerServer.Delete("T8_CU1")));
                 Assert.Equal(new[] { "T8_CU2" }, T8(CustomerServer.Select()));
-                Assert.True(WaitFor(() => T8Cache(CacheTables.CUSTOMER).SequenceEqual(new[] { "T8_CU2" })));
+                Assert.True(Session.WaitFor(() => T8Cache(CacheTables.CUSTOMER).SequenceEqual(new[] { "T8_CU2" })));
             }
             finally
             {
@@ -451,7 +440,7 @@ namespace Galvefen.Tests
                 CustomerServer.DeleteSsi(Root(Rec("Ssi", "ID", "T8_S2")));
                 CustomerServer.Delete("T8_CU1");
                 CustomerServer.Delete("T8_CU2");
-                WaitFor(() => T8Cache(CacheTables.CUSTOMER).Count == 0);
+                Session.WaitFor(() => T8Cache(CacheTables.CUSTOMER).Count == 0);
             }
         }
 
@@ -585,7 +574,7 @@ namespace Galvefen.Tests
                 Assert.Equal(new[] { "Renamed" }, Column(FolderServer.SelectByShortName("T8_F2"), "NAME"));
                 Assert.Equal("0000", Code(FolderServer.Delete("T8_F1")));
                 Assert.Equal(new[] { "T8_F2" }, T8(FolderServer.Select_Cache()));
-                Assert.True(WaitFor(() => T8Cache(CacheTables.FOLDER).SequenceEqual(new[] { "T8_F2" })));
+                Assert.True(Session.WaitFor(() => T8Cache(CacheTables.FOLDER).SequenceEqual(new[] { "T8_F2" })));
 
                 FolderGroupServer.Insert(Root(Rec("FolderGroup", "SHORTNAME", "T8_G1", "LOCATION", "HQ"), Rec("FolderGroup", "SHORTNAME", "T8_G2", "LOCATION", "HQ")));
                 Assert.Equal(new[] { "T8_G1", "T8_G2" }, T8(FolderGroupServer.Select()));
@@ -613,7 +602,7 @@ namespace Galvefen.Tests
                 foreach (string s in new[] { "T8_G1", "T8_G2" }) FolderGroupServer.Delete(s);
                 foreach (string s in new[] { "T8_P1", "T8_P2" }) PortfoliosServer.Delete(s);
                 foreach (string s in new[] { "T8_BH1", "T8_BH2" }) BranchesServer.Delete(s);
-                WaitFor(() => T8Cache(CacheTables.FOLDER).Count == 0 && T8Cache(CacheTables.FOLDERGROUP).Count == 0);
+                Session.WaitFor(() => T8Cache(CacheTables.FOLDER).Count == 0 && T8Cache(CacheTables.FOLDERGROUP).Count == 0);
             }
         }
 
