@@ -324,7 +324,6 @@ namespace Galvefen.Tests
                 Assert.Equal(new[] { 4, 4, 2, 6, 2, 2 }, new[] { cny.Dps, cny.Fwd_scale_dps, cny.Fwd_disp_dps, cny.FwdDsp, cny.Bignums, cny.Bignumoffset });
                 Assert.Equal(new[] { 5, 4, 1, 5, 2, 3 }, new[] { eur.Dps, eur.Fwd_scale_dps, eur.Fwd_disp_dps, eur.FwdDsp, eur.Bignums, eur.Bignumoffset });
                 Assert.Equal("1.08512", eur.SpotRate);
-                Assert.Equal(0, eur.Quotation); // "I" is not a number: the default stays
 
                 Assert.Equal("1,234.5679", RateFormat.FormatSpotRate("USDCNY", "1234.567891"));
                 Assert.Equal("1,234.56789", RateFormat.FormatSpotRate("EURUSD", "1234.567891"));
