@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -80,5 +81,25 @@ namespace Galvefen.Tests
     [CollectionDefinition("session")]
     public class SessionCollection : ICollectionFixture<Session>
     {
+    }
+
+    /// <summary>Reading feed replies in the tests.</summary>
+    internal static class Feed
+    {
+        public static string Code(GALVEFENFeedMessage reply)
+        {
+            return reply.GetHeaderField("Code")?.GetFieldValue();
+        }
+
+        /// <summary>One field of every record, in order.</summary>
+        public static List<string> Column(object reply, string field)
+        {
+            GALVEFENFeedMessage msg = (GALVEFENFeedMessage)reply;
+            List<string> values = new List<string>();
+            MessageComponent c;
+            msg.FirstComponent();
+            while ((c = msg.NextComponent()) != null) values.Add(c.GetField(field)?.GetFieldValue());
+            return values;
+        }
     }
 }

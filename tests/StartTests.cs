@@ -6,6 +6,7 @@ using Brivalin.Quariro.Utils.Managers;
 using Galvefen.Message;
 using Galvefen.Quariro.Common;
 using Xunit;
+using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
@@ -17,16 +18,6 @@ namespace Galvefen.Tests
         public StartTests(Session session)
         {
             _session = session;
-        }
-
-        internal static List<string> Column(object reply, string field)
-        {
-            GALVEFENFeedMessage msg = (GALVEFENFeedMessage)reply;
-            List<string> values = new List<string>();
-            MessageComponent c;
-            msg.FirstComponent();
-            while ((c = msg.NextComponent()) != null) values.Add(c.GetField(field)?.GetFieldValue());
-            return values;
         }
 
         private static List<string> Cached(CacheTables table, string field)

@@ -32,6 +32,7 @@ using Galvefen.Quariro.ReportManager.SAFE;
 using Galvefen.Quariro.ReportManager.SendReport;
 using Galvefen.Quariro.StraightThroughProcess;
 using Xunit;
+using static Galvefen.Tests.Feed;
 using HrAtsgroupSymbol = Galvefen.Model.XW.HrAtsgroupSymbol;
 
 namespace Galvefen.Tests
@@ -49,15 +50,10 @@ namespace Galvefen.Tests
 
         #region helpers
 
-        private static string Code(GALVEFENFeedMessage msg)
-        {
-            return msg.GetHeaderField("Code").GetFieldValue();
-        }
-
         /// <summary>The values of a field that start with the prefix (the rows of these tests).</summary>
         private static List<string> Mine(GALVEFENFeedMessage msg, string field, string prefix = "T11_")
         {
-            return StartTests.Column(msg, field).Where(v => v != null && v.StartsWith(prefix)).ToList();
+            return Column(msg, field).Where(v => v != null && v.StartsWith(prefix)).ToList();
         }
 
         /// <summary>A field of the record whose key field has the given value.</summary>
@@ -107,7 +103,7 @@ namespace Galvefen.Tests
             TokenCodeServer.Update(Root("TokenCodes", F("ShortName", "T11_TC1", "LongName", "Code one b")), "HQ");
             TokenCodeServer.Delete(Root("TokenCodes", F("ShortName", "T11_TC2")), "HQ");
             Assert.Equal(new[] { "T11_TC1" }, Mine(TokenCodeServer.Select("HQ"), "SHORTNAME"));
-            Assert.Equal(new[] { "Code one b" }, StartTests.Column(TokenCodeServer.SelectByShortName("T11_TC1"), "LONGNAME"));
+            Assert.Equal(new[] { "Code one b" }, Column(TokenCodeServer.SelectByShortName("T11_TC1"), "LONGNAME"));
 
             GAcctTokenDataSerer.Insert(Root("GAcctTokenData", F("ShortName", "T11_TD1", "TokenCodeShortName", "T11_TC1"), F("ShortName", "T11_TD2", "TokenCodeShortName", "T11_TC1")), "HQ");
             Assert.Equal(new[] { "T11_TD1", "T11_TD2" }, Mine(GAcctTokenDataServer.Select(), "SHORTNAME"));
@@ -206,16 +202,16 @@ namespace Galvefen.Tests
 
             GALVEFENFeedMessage groups = AcctManDataService.SearchByFilter(filter);
             Assert.Equal("0000", Code(groups));
-            Assert.Equal(new[] { "T11_M1", "T11_M2" }, StartTests.Column(groups, "MANID"));
-            Assert.Equal(new[] { "2", "2" }, StartTests.Column(groups, "ITEMS"));
-            Assert.Equal(new[] { "Y", "N" }, StartTests.Column(groups, "BALANCE"));
-            Assert.Equal(new[] { "2026-01-05", "2026-01-06" }, StartTests.Column(groups, "BATCHDATE"));
+            Assert.Equal(new[] { "T11_M1", "T11_M2" }, Column(groups, "MANID"));
+            Assert.Equal(new[] { "2", "2" }, Column(groups, "ITEMS"));
+            Assert.Equal(new[] { "Y", "N" }, Column(groups, "BALANCE"));
+            Assert.Equal(new[] { "2026-01-05", "2026-01-06" }, Column(groups, "BATCHDATE"));
 
             AcctManDataService.update(Root("AcctManData", F("ID", "T11_4", "CREDITAMOUNT", "80")));
             AcctManDataService.Delete(Root("AcctManData", F("ID", "T11_1")));
             groups = AcctManDataService.SearchByFilter(filter);
-            Assert.Equal(new[] { "1", "2" }, StartTests.Column(groups, "ITEMS"));
-            Assert.Equal(new[] { "N", "Y" }, StartTests.Column(groups, "BALANCE"));
+            Assert.Equal(new[] { "1", "2" }, Column(groups, "ITEMS"));
+            Assert.Equal(new[] { "N", "Y" }, Column(groups, "BALANCE"));
 
             Assert.Equal("0000", Code(AcctManDataService.Checked(filter)));
             Assert.Equal("0000", Code(AcctManDataService.Execute()));
@@ -264,15 +260,15 @@ namespace Galvefen.Tests
         {
             string deal = Criteria(F("DEALID", "T11_D1"));
             Put("galvefen/services/ICashLog?wsdl", "ICashLogService", "insertCashLog", Root("CashLog", F("ID", "T11_CL1", "DEALID", "T11_D1"), F("ID", "T11_CL2", "DEALID", "T11_D1"), F("ID", "T11_CL3", "DEALID", "T11_D2")));
-            Assert.Equal(new[] { "2" }, StartTests.Column(CashLogServer.SearchCashLogTotal(deal), "COUNT"));
+            Assert.Equal(new[] { "2" }, Column(CashLogServer.SearchCashLogTotal(deal), "COUNT"));
             Assert.Equal(new[] { "T11_CL1", "T11_CL2" }, Mine(CashLogServer.SearchCashLogByPage(deal, "1", "20"), "ID"));
 
             Put("galvefen/services/IEntityEnvLog?wsdl", "IEntityEnvLogService", "insertExpectedFlowLog", Root("ExpectedFlowLog", F("ID", "T11_EF1", "DEALID", "T11_D1"), F("ID", "T11_EF2", "DEALID", "T11_D2")));
-            Assert.Equal(new[] { "1" }, StartTests.Column(ExpectedFlowLogServer.SearchLogTotal(deal), "COUNT"));
+            Assert.Equal(new[] { "1" }, Column(ExpectedFlowLogServer.SearchLogTotal(deal), "COUNT"));
             Assert.Equal(new[] { "T11_EF1" }, Mine(ExpectedFlowLogServer.searchExpectedFlowLogByPage(deal, "1", "20"), "ID"));
 
             Put("galvefen/services/IEvent?wsdl", "IEventService", "insertEventLog", Root("EventLog", F("ID", "T11_EL1", "DEALID", "T11_D1"), F("ID", "T11_EL2", "DEALID", "T11_D1")));
-            Assert.Equal(new[] { "2" }, StartTests.Column(EventServer.SearchEventLogTotal(deal), "COUNT"));
+            Assert.Equal(new[] { "2" }, Column(EventServer.SearchEventLogTotal(deal), "COUNT"));
             Assert.Equal(new[] { "T11_EL1", "T11_EL2" }, Mine(EventServer.SearchEventLogByPage(deal, "1", "20"), "ID"));
 
             Put("galvefen/services/IEvent?wsdl", "IEventService", "insertTradeEvent", Root("TradeEvent", F("ID", "T11_TE1", "DEALID", "T11_D1"), F("ID", "T11_TE2", "DEALID", "T11_D2")));
@@ -293,8 +289,8 @@ namespace Galvefen.Tests
         {
             GALVEFENFeedMessage run = ClientCarryForwardServer.InvokeProcedure("2026-01-05", "T11_CLIENT");
             Assert.Equal("0000", Code(run));
-            Assert.Equal(new[] { "2026-01-05" }, StartTests.Column(run, "IN0"));
-            Assert.Equal(new[] { "T11_CLIENT" }, StartTests.Column(ClientSettlementServer.InvokeProcedure("2026-01-05", "T11_CLIENT"), "IN1"));
+            Assert.Equal(new[] { "2026-01-05" }, Column(run, "IN0"));
+            Assert.Equal(new[] { "T11_CLIENT" }, Column(ClientSettlementServer.InvokeProcedure("2026-01-05", "T11_CLIENT"), "IN1"));
 
             Put("/galvefen/services/IClientCarrayForward?wsdl", "IClientCarrayForwardService", "insert", Root("ClientCarrayForward", F("CLIENT", "T11_C1", "CCY", "USD", "BALANCE", "10"), F("CLIENT", "T11_C2", "CCY", "EUR", "BALANCE", "20")));
             Assert.Equal(new[] { "T11_C1", "T11_C2" }, Mine(ClientCarryForwardServer.Select(), "CLIENT"));
@@ -338,9 +334,9 @@ namespace Galvefen.Tests
 
             Put("/galvefen/services/ICreditLimitReport?wsdl", "ICreditLimitReportService", "insertCreditLimit", Root("CreditLimit", F("CPTY", "T11_CP1", "COLLATERAL", "50"), F("CPTY", "T11_CP2", "COLLATERAL", "60")));
             Put("/galvefen/services/ICreditLimitReport?wsdl", "ICreditLimitReportService", "insertCreditLimitDetail", Root("CreditLimitDetail", F("CPTY", "T11_CP1", "DEALID", "1"), F("CPTY", "T11_CP1", "DEALID", "2"), F("CPTY", "T11_CP2", "DEALID", "3")));
-            Assert.Equal(new[] { "50" }, StartTests.Column(ReportCollateralLimitService.GetCollateralLimit("T11_CP1"), "COLLATERAL"));
-            Assert.Equal(new[] { "1", "2" }, StartTests.Column(ReportCollateralLimitService.GetCollateralLimitDetail("T11_CP1"), "DEALID"));
-            Assert.Equal(new[] { "3" }, StartTests.Column(ReportCollateralLimitService.GetCollateralLimitDetail1("T11_CP2"), "DEALID"));
+            Assert.Equal(new[] { "50" }, Column(ReportCollateralLimitService.GetCollateralLimit("T11_CP1"), "COLLATERAL"));
+            Assert.Equal(new[] { "1", "2" }, Column(ReportCollateralLimitService.GetCollateralLimitDetail("T11_CP1"), "DEALID"));
+            Assert.Equal(new[] { "3" }, Column(ReportCollateralLimitService.GetCollateralLimitDetail1("T11_CP2"), "DEALID"));
         }
 
         // 52
@@ -410,7 +406,7 @@ namespace Galvefen.Tests
 
             GALVEFENFeedMessage produced = SendReportServer.InvokeProduce("T11_DAILY", "2026-01-05");
             Assert.Equal("0000", Code(produced));
-            Assert.Equal(new[] { "T11_DAILY" }, StartTests.Column(produced, "IN0"));
+            Assert.Equal(new[] { "T11_DAILY" }, Column(produced, "IN0"));
         }
 
         // 55

@@ -25,6 +25,7 @@ using Galvefen.Quariro.Utilites.Administrator.Audit;
 using Galvefen.Quariro.Utilites.Administrator.GALVEFENUser;
 using Galvefen.Quariro.Utilites.UserManagement;
 using Xunit;
+using static Galvefen.Tests.Feed;
 using AdminParameters = Galvefen.Quariro.Utilites.Administrator.Parameters.ParametersServer;
 using SystemParameters = Galvefen.Quariro.DataManager.StaticData.Parameters.ParametersServer;
 
@@ -40,16 +41,11 @@ namespace Galvefen.Tests
 
         #region helpers
 
-        private static string Code(GALVEFENFeedMessage msg)
-        {
-            return msg.GetHeaderField("Code")?.GetFieldValue();
-        }
-
         /// <summary>One field of the records whose SHORTNAME (or the given key) starts with T7_.</summary>
         private static List<string> Mine(GALVEFENFeedMessage msg, string field, string key = "SHORTNAME")
         {
-            List<string> keys = StartTests.Column(msg, key);
-            List<string> values = StartTests.Column(msg, field);
+            List<string> keys = Column(msg, key);
+            List<string> values = Column(msg, field);
             return values.Where((v, i) => keys[i] != null && keys[i].StartsWith("T7_")).ToList();
         }
 
@@ -209,11 +205,11 @@ namespace Galvefen.Tests
         public void PickListsComeByNameAndType()
         {
             GALVEFENFeedMessage choices = ADBChoicesServer.Select("DEALSTATUS,TRADESTATUS");
-            Assert.Equal(new[] { "N", "V", "O" }, StartTests.Column(choices, "INTERNALVALUE"));
-            Assert.Equal(new[] { "New", "Verified" }, StartTests.Column(ADBChoicesServer.SelectDealStatus(), "ITEMDISPLAYNAME"));
+            Assert.Equal(new[] { "N", "V", "O" }, Column(choices, "INTERNALVALUE"));
+            Assert.Equal(new[] { "New", "Verified" }, Column(ADBChoicesServer.SelectDealStatus(), "ITEMDISPLAYNAME"));
 
             Server("insert", "ADBTables", Rows("ADBTables", "SHORTNAME=T7_A1;TYPE=T7_SETTLE", "SHORTNAME=T7_A2;TYPE=T7_OTHER", "SHORTNAME=T7_A3;TYPE=T7_SETTLE"));
-            Assert.Equal(new[] { "T7_A1", "T7_A3" }, StartTests.Column(ADBTableServer.SelectByType("T7_SETTLE"), "SHORTNAME"));
+            Assert.Equal(new[] { "T7_A1", "T7_A3" }, Column(ADBTableServer.SelectByType("T7_SETTLE"), "SHORTNAME"));
         }
 
         /// <summary>Job 6: parameters (admin CRUD and the 2.0 calls) and global set-up.</summary>
@@ -225,8 +221,8 @@ namespace Galvefen.Tests
             AdminParameters.Update(Rows("Parameters", "SHORTNAME=T7_P1;VALUE=4"));
             AdminParameters.Delete("T7_P2");
             Assert.Equal(new[] { "4" }, Mine(AdminParameters.Select(), "VALUE"));
-            Assert.Equal(new[] { "T7_P1" }, StartTests.Column(AdminParameters.SelectByShortName("T7_P1"), "SHORTNAME"));
-            Assert.Equal(new[] { "4" }, StartTests.Column(SystemParameters.SelectByName("T7 rounding"), "VALUE"));
+            Assert.Equal(new[] { "T7_P1" }, Column(AdminParameters.SelectByShortName("T7_P1"), "SHORTNAME"));
+            Assert.Equal(new[] { "4" }, Column(SystemParameters.SelectByName("T7 rounding"), "VALUE"));
             AdminParameters.Delete("T7_P1");
 
             Server("insert", "SystemParameters", Rows("SystemParameters", "SHORTNAME=T7_S1;VALUE=Y;LOCATION=HQ", "SHORTNAME=T7_S2;VALUE=Y;LOCATION=HQ"));
@@ -280,7 +276,7 @@ namespace Galvefen.Tests
 
             ExteralApplicationsServer.Insert(Rows("ExteralApplications", "GALVEFENUSERNAME=T7_U1;SHORTNAME=T7_SWIFT", "GALVEFENUSERNAME=T7_U1;SHORTNAME=T7_CFETS"));
             ExteralApplicationsServer.Delete("T7_SWIFT");
-            Assert.Equal(new[] { "T7_CFETS" }, StartTests.Column(ExteralApplicationsServer.SelectByGALVEFENUserName("T7_U1"), "SHORTNAME"));
+            Assert.Equal(new[] { "T7_CFETS" }, Column(ExteralApplicationsServer.SelectByGALVEFENUserName("T7_U1"), "SHORTNAME"));
 
             GALVEFENUserServer.Delete("T7_U1");
             GALVEFENUserLinkServer.Delete(Rows("GalvefenUserLink", "SHORTNAME=T7_C2"));
@@ -311,13 +307,13 @@ namespace Galvefen.Tests
             ModulesServer.Update(MsgHelper.Serializer(new Modules { Shortname = "T7_Blotter", Name = "Deal blotter" }));
             Assert.Equal(new[] { "Deal capture", "Deal blotter" }, Mine(ModulesServer.Select(), "NAME"));
             ModulesServer.Delete("T7_DealCapture");
-            Assert.Equal(new[] { "Deal blotter" }, StartTests.Column(ModulesServer.SelectByShortName("T7_Blotter"), "NAME"));
+            Assert.Equal(new[] { "Deal blotter" }, Column(ModulesServer.SelectByShortName("T7_Blotter"), "NAME"));
 
             RoleModulesServer.Insert(MsgHelper.Serializer(new YmRoleModlues { AccountRole = "T7_TRADER", ModuleShortname = "T7_Blotter" }));
             RoleModulesServer.Insert(MsgHelper.Serializer(new YmRoleModlues { AccountRole = "T7_TRADER2", ModuleShortname = "T7_DealCapture" }));
             RoleModulesServer.Delete(MsgHelper.Serializer(new YmRoleModlues { AccountRole = "T7_TRADER2" }));
             Assert.Equal(new[] { "T7_Blotter" }, Mine(RoleModulesServer.Select(), "MODULESHORTNAME", "ACCOUNTROLE"));
-            Assert.Contains("Blotter.Filter", StartTests.Column(RoleModulesActionsConditionServer.Select(), "MODULEACTIONSHORTNAME"));
+            Assert.Contains("Blotter.Filter", Column(RoleModulesActionsConditionServer.Select(), "MODULEACTIONSHORTNAME"));
         }
 
         /// <summary>Job 11: typed reports (GetResultMSG&lt;T&gt;) over roles and role modules; user and role look-ups.</summary>
@@ -338,7 +334,7 @@ namespace Galvefen.Tests
             GalvefenMsg<List<YmRoleModlues>> links = AuditRoleModuleReportServer.Select<List<YmRoleModlues>>("HQ");
             Assert.Equal(new[] { "DealCapture", "Settlement" }, links.Body.Where(l => l.AccountRole != null && l.AccountRole.StartsWith("T7_R_")).Select(l => l.ModuleShortname));
 
-            Assert.Contains("admin", StartTests.Column(UserManagerServer.GetUserId(), "SHORTNAME"));
+            Assert.Contains("admin", Column(UserManagerServer.GetUserId(), "SHORTNAME"));
             Assert.Equal("0000", Code(RightsManagerServer.GetAllGroupByLocation()));
             Assert.Equal("0000", Code(RightsManagerServer.GetRole()));
         }
@@ -352,7 +348,7 @@ namespace Galvefen.Tests
             LocationServer.Update(Rows("Location", "SHORTNAME=T7_HK;NAME=Hong Kong branch"));
             Assert.Equal(new[] { "Shanghai", "Hong Kong branch" }, Mine(LocationServer.Select(), "NAME"));
             LocationServer.Delete("T7_SH");
-            Assert.Equal(new[] { "T7_HK" }, StartTests.Column(LocationServer.SelectByShortName("T7_HK"), "SHORTNAME"));
+            Assert.Equal(new[] { "T7_HK" }, Column(LocationServer.SelectByShortName("T7_HK"), "SHORTNAME"));
             Assert.True(Session.WaitFor(() => cache().SequenceEqual(new[] { "T7_HK" })));
 
             LocationExtAppServer.Insert(Rows("ExtApp", "SHORTNAME=T7_CFETS;LOCATION=T7_HK", "SHORTNAME=T7_SWIFT;LOCATION=T7_HK"));

@@ -18,6 +18,7 @@ using Galvefen.Quariro.DataManager.StaticData.Customer;
 using Galvefen.Quariro.DataManager.StaticData.Folder;
 using Galvefen.Quariro.DataManager.StaticData.Pair;
 using Xunit;
+using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
@@ -32,20 +33,15 @@ namespace Galvefen.Tests
         {
         }
 
-        private static string Code(GALVEFENFeedMessage reply)
-        {
-            return reply.GetHeaderField("Code").GetFieldValue();
-        }
-
         private static List<string> Cached(CacheTables table)
         {
-            return StartTests.Column(DBCacheManager.Instance.GetCacheDate(table), "SHORTNAME");
+            return Column(DBCacheManager.Instance.GetCacheDate(table), "SHORTNAME");
         }
 
         /// <summary>A field of the cached row with that short name, or null.</summary>
         private static string CachedField(CacheTables table, string shortName, string field)
         {
-            List<string> values = StartTests.Column(DBCacheManager.Instance.GetCacheDate(table, "SHORTNAME = '" + shortName + "'"), field);
+            List<string> values = Column(DBCacheManager.Instance.GetCacheDate(table, "SHORTNAME = '" + shortName + "'"), field);
             return values.Count == 0 ? null : values[0];
         }
 

@@ -33,6 +33,7 @@ using Galvefen.Quariro.DealManager.OptionsDeals;
 using Galvefen.Quariro.PBox.ExChangeRate;
 using Galvefen.Quariro.Utilities.Delta;
 using Xunit;
+using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
@@ -42,16 +43,6 @@ namespace Galvefen.Tests
     {
         public DealTests(Session session)
         {
-        }
-
-        private static string Code(GALVEFENFeedMessage reply)
-        {
-            return reply.GetHeaderField("Code").GetFieldValue();
-        }
-
-        private static List<string> Column(object reply, string field)
-        {
-            return StartTests.Column(reply, field);
         }
 
         /// <summary>The field values that start with the prefix (this test's own rows).</summary>

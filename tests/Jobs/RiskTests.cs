@@ -23,6 +23,7 @@ using Galvefen.Quariro.RiskManager.SettlementLimit;
 using Galvefen.Quariro.RiskManager.SettlementLimit.LimitCoverage;
 using Galvefen.Quariro.RiskManager.SettlementLimit.LimitDefinition;
 using Xunit;
+using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
@@ -32,11 +33,6 @@ namespace Galvefen.Tests
     {
         public RiskTests(Session session)
         {
-        }
-
-        private static string Code(GALVEFENFeedMessage reply)
-        {
-            return reply.GetHeaderField("Code").GetFieldValue();
         }
 
         /// <summary>One record: &lt;name&gt;&lt;F&gt;v&lt;/F&gt;...&lt;/name&gt; from field, value pairs.</summary>
@@ -64,8 +60,8 @@ namespace Galvefen.Tests
         /// <summary>One field of the records whose marker field starts with the prefix (tests share the tables).</summary>
         private static List<string> Mine(GALVEFENFeedMessage reply, string marker, string field, string prefix = "T10_")
         {
-            List<string> markers = StartTests.Column(reply, marker);
-            List<string> values = StartTests.Column(reply, field);
+            List<string> markers = Column(reply, marker);
+            List<string> values = Column(reply, field);
             return values.Where((v, i) => markers[i] != null && markers[i].StartsWith(prefix)).ToList();
         }
 
@@ -140,14 +136,14 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(CreditLimitCoverageServer.Insert(Root(
                 Rec("CreditLimitCoverage", "SHORTNAME", "T10_CLC1", "NAME", "Banks"),
                 Rec("CreditLimitCoverage", "SHORTNAME", "T10_CLC2", "NAME", "Corporates")))));
-            Assert.Equal(new[] { "Corporates" }, StartTests.Column(CreditLimitCoverageServer.SelectByShortName("T10_CLC2"), "NAME"));
+            Assert.Equal(new[] { "Corporates" }, Column(CreditLimitCoverageServer.SelectByShortName("T10_CLC2"), "NAME"));
             Assert.Equal("0000", Code(InstrumentRiskFactorServer.Insert(Root(
                 Rec("InstrumentRiskFactor", "SHORTNAME", "T10_IRF1", "INSTRUMENT", "SPOT", "FACTOR", "0.02"),
                 Rec("InstrumentRiskFactor", "SHORTNAME", "T10_IRF2", "INSTRUMENT", "FWD", "FACTOR", "0.05")))));
             Assert.Equal(new[] { "0.02", "0.05" }, Mine(InstrumentRiskFactorServer.Search(), "SHORTNAME", "FACTOR"));
             Assert.Equal("0000", Code(InstrumentRiskFactoryGroupService.Insert(Root(
                 Rec("IRFGroup", "SHORTNAME", "T10_IRFG1", "NAME", "FX"), Rec("IRFGroup", "SHORTNAME", "T10_IRFG2", "NAME", "MM")))));
-            Assert.Equal(new[] { "MM" }, StartTests.Column(InstrumentRiskFactoryGroupService.SelectByShortName("T10_IRFG2"), "NAME"));
+            Assert.Equal(new[] { "MM" }, Column(InstrumentRiskFactoryGroupService.SelectByShortName("T10_IRFG2"), "NAME"));
         }
 
         [Fact]
@@ -168,17 +164,17 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(SettlementLimitServer.InsertSettlementLimit(Root(
                 Rec("SettlementLimitCoverage", "SHORTNAME", "T10_SLC1", "NAME", "Banks"),
                 Rec("SettlementLimitCoverage", "SHORTNAME", "T10_SLC2", "NAME", "Corporates")))));
-            Assert.Equal(new[] { "Corporates" }, StartTests.Column(SettlementLimitServer.SelectByShortNameSettlementLimit("T10_SLC2"), "NAME"));
+            Assert.Equal(new[] { "Corporates" }, Column(SettlementLimitServer.SelectByShortNameSettlementLimit("T10_SLC2"), "NAME"));
             Assert.Equal("0000", Code(SettlementLimitServer.DeleteSettlementLimit("T10_SLC2")));
             Assert.Equal(new[] { "T10_SLC1" }, Mine(SettlementLimitServer.SelectSettlementLimitCoverage(), "SHORTNAME", "SHORTNAME"));
             Assert.Equal(new[] { "T10_SL2" }, Mine(SettlementLimitServer.Search(), "SHORTNAME", "SHORTNAME", "T10_SL"));
 
             // limit types and the static data the definition screen offers
-            Assert.Equal(new[] { "T10_LT1", "T10_LT2" }, StartTests.Column(LimitCoverageService.Insert(Root(
+            Assert.Equal(new[] { "T10_LT1", "T10_LT2" }, Column(LimitCoverageService.Insert(Root(
                 Rec("SLLimitConverage", "SHORTNAME", "T10_LT1", "LIMITTYPE", "DAILY"),
                 Rec("SLLimitConverage", "SHORTNAME", "T10_LT2", "LIMITTYPE", "TOTAL"))), "SHORTNAME"));
-            Assert.Equal(new[] { "US Dollar" }, StartTests.Column(LimitDefinitionService.GetCurrencyByShortName("USD"), "NAME"));
-            Assert.Equal(new[] { "FX desk" }, StartTests.Column(LimitDefinitionService.GetFolderByShortName("FXDESK"), "NAME"));
+            Assert.Equal(new[] { "US Dollar" }, Column(LimitDefinitionService.GetCurrencyByShortName("USD"), "NAME"));
+            Assert.Equal(new[] { "FX desk" }, Column(LimitDefinitionService.GetFolderByShortName("FXDESK"), "NAME"));
         }
 
         [Fact]
@@ -190,8 +186,8 @@ namespace Galvefen.Tests
                 Rec("SettlementLimit", "SHORTNAME", "T10_MSL2", "CPTY", "T10_MCPTYB", "AMOUNT", "7000000", "USED", "0")))));
             Assert.Equal(new[] { "T10_MSL1", "T10_MSL2" }, Mine(SettlementLimitMonitorServer.GetAllSettlementLimit(), "CPTY", "SHORTNAME", "T10_M"));
             GALVEFENFeedMessage byCpty = SettlementLimitMonitorServer.GetSettlementLimitByCpty("T10_MCPTYA");
-            Assert.Equal(new[] { "T10_MSL1" }, StartTests.Column(byCpty, "SHORTNAME"));
-            Assert.Equal(new[] { "1200000" }, StartTests.Column(byCpty, "USED"));
+            Assert.Equal(new[] { "T10_MSL1" }, Column(byCpty, "SHORTNAME"));
+            Assert.Equal(new[] { "1200000" }, Column(byCpty, "USED"));
 
             Assert.Equal("0000", Code(CreditLimitServer.Insert(Root(
                 Rec("YmCreditlimit", "ID", "20001", "CUSTOMERSHORTNAMECOVERAGE", "T10_MCPTYA", "USEDAMOUNT", "300000"),
@@ -200,7 +196,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "300000", "0" }, Mine(CollateralLimitMonitorServer.GetCollateralLimit(), "CUSTOMERSHORTNAMECOVERAGE", "USEDAMOUNT", "T10_M"));
             GALVEFENFeedMessage margin = CollateralLimitMonitorServer.AddMargin(Root(Rec("Margin", "CPTY", "T10_MCPTYA", "AMOUNT", "250000")));
             Assert.Equal("0000", Code(margin));
-            Assert.Equal(new[] { "250000" }, StartTests.Column(margin, "AMOUNT"));
+            Assert.Equal(new[] { "250000" }, Column(margin, "AMOUNT"));
 
             Put("DailySettlementLimit",
                 Rec("R", "CPTY", "T10_MCPTYA", "VALUEDATE", "2024-07-01", "USED", "800000"),
@@ -215,7 +211,7 @@ namespace Galvefen.Tests
                 Rec("CollateralRecord", "ID", "T10_COL1", "GROUP", "T10_GA", "AMOUNT", "1000000"),
                 Rec("CollateralRecord", "ID", "T10_COL2", "GROUP", "T10_GA", "AMOUNT", "2000000"),
                 Rec("CollateralRecord", "ID", "T10_COL3", "GROUP", "T10_GB", "AMOUNT", "500000")))));
-            Assert.Equal(new[] { "T10_COL1", "T10_COL2" }, StartTests.Column(CollateralBlotterServer.SelectByGroup("T10_GA"), "ID"));
+            Assert.Equal(new[] { "T10_COL1", "T10_COL2" }, Column(CollateralBlotterServer.SelectByGroup("T10_GA"), "ID"));
             Assert.Equal("0000", Code(CollateralBlotterServer.Update(Root(Rec("CollateralRecord", "ID", "T10_COL2", "AMOUNT", "2500000")))));
             Assert.Equal("0000", Code(CollateralBlotterServer.Delete(Root(Rec("CollateralRecord", "ID", "T10_COL1")))));
             // GetAllCollateral asks for every record, whatever it is given
@@ -243,8 +239,8 @@ namespace Galvefen.Tests
             GalvefenMsg<GALVEFENFeedMessage> sum = CashFlowServer.cashFlowSum("T10_CF", "2024-07-01");
             Assert.Equal("0000", sum.Header.Code);
             Assert.Equal("0000", Code(sum.Body));
-            Assert.Equal(new[] { "T10_CF" }, StartTests.Column(sum.Body, "IN0"));
-            Assert.Equal(new[] { "2024-07-01" }, StartTests.Column(sum.Body, "IN1"));
+            Assert.Equal(new[] { "T10_CF" }, Column(sum.Body, "IN0"));
+            Assert.Equal(new[] { "2024-07-01" }, Column(sum.Body, "IN1"));
         }
 
         [Fact]

@@ -47,6 +47,7 @@ using Galvefen.Quariro.DataManager.StaticData.Product;
 using Galvefen.Quariro.DataManager.StaticData.TimeBand;
 using Galvefen.Quariro.DataManager.StaticData.YieldCurve;
 using Xunit;
+using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
@@ -77,16 +78,6 @@ namespace Galvefen.Tests
         private static string Root(params string[] records)
         {
             return "<dataroot>" + string.Concat(records) + "</dataroot>";
-        }
-
-        private static string Code(GALVEFENFeedMessage msg)
-        {
-            return msg.GetHeaderField("Code").GetFieldValue();
-        }
-
-        private static List<string> Column(object reply, string field)
-        {
-            return StartTests.Column(reply, field);
         }
 
         /// <summary>The values of a field in the records of this test's own data (prefix T8_).</summary>
