@@ -6,12 +6,13 @@
 // Open, ...) and a By... suffix, or else the interface name less I/Service (ICurrencyService.select ->
 // CURRENCY). select-like verbs filter and return rows; insert adds rows; update replaces the rows
 // matched by key (SHORTNAME, else the first field; a record sent as several JSON objects, its parts
-// after it, replaces the rows keyed like its first); delete removes them; any other verb stores its
-// arguments as a row and answers 0000. Arguments are read in the forms the client sends: JSON of a
-// model or of a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED), ANI, or plain values matched in
-// order to the By<A>And<B> names ("", "ALL" or null: no filter; a comma list: any of its values);
-// <FILTER><CRITERIA> and SQL where text (F = 'v' and ...) filter by equality; these filters are not
-// applied to a row that lacks their field, while a Condition's are (the row holds none of its values).
+// after it, replaces the rows keyed like its first); delete removes them (none when it names
+// nothing); any other verb stores its arguments as a row and answers 0000. Arguments are read in the
+// forms the client sends: JSON of a model or of a Condition, XML (<dataroot>, <Body><TABLE>, ATSFEED),
+// ANI, or plain values matched in order to the By<A>And<B> names ("", "ALL" or null: no filter; a
+// comma list: any of its values); <FILTER><CRITERIA> and SQL where text (F = 'v' and ...) filter by
+// equality; these filters are not applied to a row that lacks their field, while a Condition's are
+// (the row holds none of its values).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -155,8 +156,8 @@ namespace Galvefen.Backend
                     break;
                 case Verb.Delete:
                     if (a.Rows.Count > 0) result = table.Rows.Where(r => a.Rows.Any(d => SameKey(r, d))).ToList();
-                    else if (by.Count > 0) result = table.Rows.Where(r => Matches(r, by, a)).ToList();
-                    else result = table.Rows.Where(r => Matches(r, new List<string> { "SHORTNAME" }, a)).ToList();
+                    else if (a.Values.All(string.IsNullOrEmpty) && a.Criteria.Count == 0 && a.Conditions.Count == 0) result = new List<Dictionary<string, string>>();
+                    else result = table.Rows.Where(r => Matches(r, by.Count > 0 ? by : new List<string> { "SHORTNAME" }, a)).ToList();
                     table.Rows.RemoveAll(result.Contains);
                     Publish(table, result, "DELETE");
                     break;
