@@ -141,7 +141,7 @@ namespace Galvefen.Foundation.Message
                 {
                     p.SetValue(model, target.IsEnum ? Enum.Parse(target, f.Value, true) : Convert.ChangeType(f.Value, target, CultureInfo.InvariantCulture), null);
                 }
-                catch (FormatException)
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
                 {
                     // a value that does not fit the property's type leaves it unset
                 }
