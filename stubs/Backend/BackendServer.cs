@@ -75,7 +75,7 @@ namespace Galvefen.Backend
                 {
                     context = _listener.GetContext();
                 }
-                catch (HttpListenerException)
+                catch (Exception)
                 {
                     return;
                 }
@@ -107,11 +107,18 @@ namespace Galvefen.Backend
                     + SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault></soap:Body></soap:Envelope>";
             }
             byte[] bytes = Encoding.UTF8.GetBytes(reply);
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                // the caller has gone (timed out or stopped)
+            }
         }
 
         private string Notices(long after)

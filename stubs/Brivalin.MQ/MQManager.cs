@@ -60,34 +60,35 @@ namespace Brivalin.MQ
         /// <summary>Fetches the notices after the last one seen; the first poll only learns where the queue stands.</summary>
         private void Poll()
         {
-            Reply reply;
             try
             {
+                Reply reply;
                 ServerInfo server = LocalEnv.GetServerInfo("WEB");
                 using (WebClient client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
                 {
                     reply = JsonConvert.DeserializeObject<Reply>(client.DownloadString(string.Format("{0}://{1}:{2}/mq?after={3}", server.Protocal, server.Host, server.Port, _last)));
                 }
+                if (reply == null) return;
+                bool first = _last < 0;
+                _last = reply.Last;
+                if (first || reply.Notices == null) return;
+                foreach (Notice notice in reply.Notices)
+                {
+                    List<IMessageProcessor> targets;
+                    lock (_subscribers)
+                    {
+                        targets = _subscribers.FindAll(s => s.Key == notice.Topic).ConvertAll(s => s.Value);
+                    }
+                    foreach (IMessageProcessor processor in targets)
+                    {
+                        processor.ProcessMessage(new Message { Destination = notice.Topic, MessageBody = new MessageRecord(3, notice.Body) });
+                    }
+                }
             }
             catch (Exception ex)
             {
+                // a failed poll or processor is logged; the queue goes on
                 LogHelper.Error("MQManager: " + ex.Message);
-                return;
-            }
-            bool first = _last < 0;
-            _last = reply.Last;
-            if (first) return;
-            foreach (Notice notice in reply.Notices)
-            {
-                List<IMessageProcessor> targets;
-                lock (_subscribers)
-                {
-                    targets = _subscribers.FindAll(s => s.Key == notice.Topic).ConvertAll(s => s.Value);
-                }
-                foreach (IMessageProcessor processor in targets)
-                {
-                    processor.ProcessMessage(new Message { Destination = notice.Topic, MessageBody = new MessageRecord(3, notice.Body) });
-                }
             }
         }
 

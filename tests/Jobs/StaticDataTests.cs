@@ -184,42 +184,54 @@ namespace Galvefen.Tests
                     {
                         return;
                     }
-                    byte[] body;
-                    using (MemoryStream m = new MemoryStream())
-                    {
-                        context.Request.InputStream.CopyTo(m);
-                        body = m.ToArray();
-                    }
-                    HttpWebRequest forward = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + _port + context.Request.RawUrl);
-                    forward.Method = context.Request.HttpMethod;
-                    if (forward.Method == "POST")
-                    {
-                        Record(body);
-                        forward.ContentType = context.Request.ContentType;
-                        foreach (string header in new[] { "SOAPAction", "SessionId" })
-                        {
-                            if (context.Request.Headers[header] != null) forward.Headers.Add(header, context.Request.Headers[header]);
-                        }
-                        using (Stream s = forward.GetRequestStream()) s.Write(body, 0, body.Length);
-                    }
-                    HttpWebResponse response;
                     try
                     {
-                        response = (HttpWebResponse)forward.GetResponse();
+                        Forward(context);
                     }
-                    catch (WebException ex) when (ex.Response != null)
+                    catch (Exception)
                     {
-                        response = (HttpWebResponse)ex.Response;
+                        // the listener was stopped while a call was in flight
                     }
-                    using (response)
-                    using (MemoryStream m = new MemoryStream())
+                }
+            }
+
+            private void Forward(HttpListenerContext context)
+            {
+                byte[] body;
+                using (MemoryStream m = new MemoryStream())
+                {
+                    context.Request.InputStream.CopyTo(m);
+                    body = m.ToArray();
+                }
+                HttpWebRequest forward = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + _port + context.Request.RawUrl);
+                forward.Method = context.Request.HttpMethod;
+                if (forward.Method == "POST")
+                {
+                    Record(body);
+                    forward.ContentType = context.Request.ContentType;
+                    foreach (string header in new[] { "SOAPAction", "SessionId" })
                     {
-                        response.GetResponseStream().CopyTo(m);
-                        context.Response.StatusCode = (int)response.StatusCode;
-                        context.Response.ContentType = response.ContentType;
-                        context.Response.OutputStream.Write(m.ToArray(), 0, (int)m.Length);
-                        context.Response.Close();
+                        if (context.Request.Headers[header] != null) forward.Headers.Add(header, context.Request.Headers[header]);
                     }
+                    using (Stream s = forward.GetRequestStream()) s.Write(body, 0, body.Length);
+                }
+                HttpWebResponse response;
+                try
+                {
+                    response = (HttpWebResponse)forward.GetResponse();
+                }
+                catch (WebException ex) when (ex.Response != null)
+                {
+                    response = (HttpWebResponse)ex.Response;
+                }
+                using (response)
+                using (MemoryStream m = new MemoryStream())
+                {
+                    response.GetResponseStream().CopyTo(m);
+                    context.Response.StatusCode = (int)response.StatusCode;
+                    context.Response.ContentType = response.ContentType;
+                    context.Response.OutputStream.Write(m.ToArray(), 0, (int)m.Length);
+                    context.Response.Close();
                 }
             }
 
