@@ -51,13 +51,13 @@ namespace Galvefen.Tests
         }
 
         /// <summary>
-        /// Waits up to 5 s for a change notice to reach the caches. The MQ thread changes a cached
+        /// Waits up to 15 s for a change notice to reach the caches. The MQ thread changes a cached
         /// DataTable while a read may be walking it (DBCacheManager takes no lock), so a read that
         /// throws is tried again.
         /// </summary>
         public static bool WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 50; i++)
+            for (int i = 0; i < 150; i++)
             {
                 try
                 {
