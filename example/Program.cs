@@ -22,11 +22,29 @@ namespace Galvefen.Example
         [STAThread]
         public static int Main()
         {
-            GALVEFENFeedMessage login = LoginServer.Login(ConfigurationManager.AppSettings["User"], ConfigurationManager.AppSettings["Password"]);
+            ReflectionPlugin plugin;
+            try
+            {
+                plugin = Start(ConfigurationManager.AppSettings["User"], ConfigurationManager.AppSettings["Password"]);
+            }
+            catch (InvalidOperationException ex)
+            {
+                Console.Error.WriteLine(ex.Message);
+                return 1;
+            }
+            Form form = MainForm();
+            form.FormClosed += (s, e) => plugin.UnLoad();
+            Application.Run(form);
+            return 0;
+        }
+
+        /// <summary>Signs in, sets the user's session and location, and loads the plug-in.</summary>
+        public static ReflectionPlugin Start(string userName, string password)
+        {
+            GALVEFENFeedMessage login = LoginServer.Login(userName, password);
             if (login.GetHeaderField("Code").GetFieldValue() != "0000")
             {
-                Console.Error.WriteLine("sign-in failed: " + login.GetHeaderField("Code").GetFieldValue() + " " + login.GetHeaderField("Comment")?.GetFieldValue());
-                return 1;
+                throw new InvalidOperationException("sign-in failed: " + login.GetHeaderField("Code").GetFieldValue() + " " + login.GetHeaderField("Comment")?.GetFieldValue());
             }
             MessageComponent user = login.NextComponent();
             LocalEnv.UserInfo = new UserInfoData
@@ -39,10 +57,7 @@ namespace Galvefen.Example
 
             ReflectionPlugin plugin = new ReflectionPlugin();
             plugin.Load();
-            Form form = MainForm();
-            form.FormClosed += (s, e) => plugin.UnLoad();
-            Application.Run(form);
-            return 0;
+            return plugin;
         }
 
         private static Form MainForm()

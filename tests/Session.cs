@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Brivalin.Common;
-using Brivalin.Quariro.Utils.Constants;
 using Galvefen.Backend;
 using Galvefen.Message;
 using Galvefen.Quariro;
-using Galvefen.Quariro.Login;
 using Xunit;
 
 namespace Galvefen.Tests
@@ -21,14 +21,11 @@ namespace Galvefen.Tests
     public class Session : IDisposable
     {
         public readonly BackendServer Server;
-        public readonly ReflectionPlugin Plugin = new ReflectionPlugin();
+        public readonly ReflectionPlugin Plugin;
 
         public Session()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             Server = new BackendServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
             Server.Start();
 
@@ -37,17 +34,17 @@ namespace Galvefen.Tests
             web.Host = "127.0.0.1";
             web.Port = port.ToString();
 
-            GALVEFENFeedMessage login = LoginServer.Login("admin", "admin");
-            Assert.Equal("0000", login.GetHeaderField("Code").GetFieldValue());
-            MessageComponent user = login.NextComponent();
-            LocalEnv.UserInfo = new UserInfoData
-            {
-                SessionId = user.GetField("SESSIONID").GetFieldValue(),
-                GroupName = user.GetField("GROUPNAME").GetFieldValue(),
-                IsBranch = user.GetField("ISBRANCH").GetFieldValue()
-            };
-            LocalParams.LOCATION_PARAM = user.GetField("LOCATION").GetFieldValue();
-            Plugin.Load();
+            Plugin = Example.Program.Start("admin", "admin");
+        }
+
+        /// <summary>A loopback port where nothing listens yet.</summary>
+        public static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>
@@ -100,6 +97,41 @@ namespace Galvefen.Tests
             msg.FirstComponent();
             while ((c = msg.NextComponent()) != null) values.Add(c.GetField(field)?.GetFieldValue());
             return values;
+        }
+
+        /// <summary>The values of a field that start with the prefix (a test's own rows: tests share the tables).</summary>
+        public static List<string> Mine(object reply, string field, string prefix)
+        {
+            return Column(reply, field).Where(v => v != null && v.StartsWith(prefix)).ToList();
+        }
+
+        /// <summary>Field <paramref name="wanted"/> of the record whose <paramref name="key"/> is <paramref name="value"/>.</summary>
+        public static string Field(object reply, string key, string value, string wanted)
+        {
+            GALVEFENFeedMessage msg = (GALVEFENFeedMessage)reply;
+            MessageComponent c;
+            msg.FirstComponent();
+            while ((c = msg.NextComponent()) != null)
+            {
+                if (c.GetField(key)?.GetFieldValue() == value) return c.GetField(wanted)?.GetFieldValue();
+            }
+            return null;
+        }
+
+        /// <summary>One record of a &lt;dataroot&gt; argument: the element, then field names and values.</summary>
+        public static string Rec(string entity, params string[] fieldsAndValues)
+        {
+            StringBuilder sb = new StringBuilder("<" + entity + ">");
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+            {
+                sb.AppendFormat("<{0}>{1}</{0}>", fieldsAndValues[i], fieldsAndValues[i + 1]);
+            }
+            return sb.Append("</" + entity + ">").ToString();
+        }
+
+        public static string Root(params string[] records)
+        {
+            return "<dataroot>" + string.Concat(records) + "</dataroot>";
         }
     }
 }

@@ -53,19 +53,7 @@ namespace Galvefen.Tests
         /// <summary>The values of a field that start with the prefix (the rows of these tests).</summary>
         private static List<string> Mine(GALVEFENFeedMessage msg, string field, string prefix = "T11_")
         {
-            return Column(msg, field).Where(v => v != null && v.StartsWith(prefix)).ToList();
-        }
-
-        /// <summary>A field of the record whose key field has the given value.</summary>
-        private static string Value(GALVEFENFeedMessage msg, string keyField, string key, string field)
-        {
-            MessageComponent c;
-            msg.FirstComponent();
-            while ((c = msg.NextComponent()) != null)
-            {
-                if (c.GetField(keyField)?.GetFieldValue() == key) return c.GetField(field)?.GetFieldValue();
-            }
-            return null;
+            return Feed.Mine(msg, field, prefix);
         }
 
         /// <summary>"&lt;K&gt;v&lt;/K&gt;..." from name/value pairs.</summary>
@@ -126,13 +114,13 @@ namespace Galvefen.Tests
                 Assert.Equal(new[] { "T11_" + s.tag + "1", "T11_" + s.tag + "2" }, Mine(s.select(), "SHORTNAME"));
             }
             AccountGUIServer.Update_Account(Root("Account", F("SHORTNAME", "T11_Account1", "NAME", "Nostro USD")));
-            Assert.Equal("Nostro USD", Value(AccountGUIServer.Select_Account(), "SHORTNAME", "T11_Account1", "NAME"));
+            Assert.Equal("Nostro USD", Field(AccountGUIServer.Select_Account(), "SHORTNAME", "T11_Account1", "NAME"));
 
             Put("/galvefen/services/IAcctConditionServer?wsdl", "IAcctEventConditionService", "insert", Root("AcctEventCondition", F("SHORTNAME", "T11_EC1", "CONDITION", "A"), F("SHORTNAME", "T11_EC2", "CONDITION", "B")));
             AcctEventConditionServer.Update(Root("AcctEventCondition", F("SHORTNAME", "T11_EC1", "CONDITION", "C")));
             GALVEFENFeedMessage conditions = AcctEventConditionServer.Select();
             Assert.Equal(new[] { "T11_EC1", "T11_EC2" }, Mine(conditions, "SHORTNAME"));
-            Assert.Equal("C", Value(conditions, "SHORTNAME", "T11_EC1", "CONDITION"));
+            Assert.Equal("C", Field(conditions, "SHORTNAME", "T11_EC1", "CONDITION"));
 
             Put("/galvefen/services/IAcctTable?wsdl", "IAcctTableService", "insert", Root("AcctTable", F("SHORTNAME", "T11_AT1"), F("SHORTNAME", "T11_AT2")));
             Assert.Equal(new[] { "T11_AT1", "T11_AT2" }, Mine(AcctTableServer.Select(), "SHORTNAME"));
@@ -171,15 +159,15 @@ namespace Galvefen.Tests
             {
                 EnvDef.CurrentLanguageType = LanguageType.en_US;
                 GALVEFENFeedMessage en = PostingServer.SearchLog("T11_A");
-                Assert.Equal(new[] { "Debit", "Asset", "Manual" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Value(en, "ACCTNUM", "T11_A1", f)));
-                Assert.Equal(new[] { "Credit", "Profit And Loss", "Automatic" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Value(en, "ACCTNUM", "T11_A2", f)));
+                Assert.Equal(new[] { "Debit", "Asset", "Manual" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(en, "ACCTNUM", "T11_A1", f)));
+                Assert.Equal(new[] { "Credit", "Profit And Loss", "Automatic" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(en, "ACCTNUM", "T11_A2", f)));
 
                 EnvDef.CurrentLanguageType = LanguageType.zh_CN;
                 GALVEFENFeedMessage zh = PostingServer.SearchLog2("T11_A");
-                Assert.Equal(new[] { "借方", "资产", "手动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Value(zh, "ACCTNUM", "T11_A1", f)));
-                Assert.Equal(new[] { "贷方", "损益", "自动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Value(zh, "ACCTNUM", "T11_A2", f)));
+                Assert.Equal(new[] { "借方", "资产", "手动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A1", f)));
+                Assert.Equal(new[] { "贷方", "损益", "自动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A2", f)));
                 // unknown codes stay as they are
-                Assert.Equal(new[] { "X", "9", "Z" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Value(zh, "ACCTNUM", "T11_A3", f)));
+                Assert.Equal(new[] { "X", "9", "Z" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A3", f)));
             }
             finally
             {
@@ -238,20 +226,20 @@ namespace Galvefen.Tests
 
             Put("galvefen/services/IAcctBatch?wsdl", "IAcctBatchService", "insert", Root("AcctBatch", F("SHORTNAME", "T11_AB1", "STATUS", "N"), F("SHORTNAME", "T11_AB2", "STATUS", "N")));
             AcctBatchServer.Update(Root("AcctBatch", F("SHORTNAME", "T11_AB2", "STATUS", "Y")));
-            Assert.Equal(new[] { "N", "Y" }, new[] { "T11_AB1", "T11_AB2" }.Select(k => Value(AcctBatchServer.Select(), "SHORTNAME", k, "STATUS")));
+            Assert.Equal(new[] { "N", "Y" }, new[] { "T11_AB1", "T11_AB2" }.Select(k => Field(AcctBatchServer.Select(), "SHORTNAME", k, "STATUS")));
 
             Put("galvefen/services/IManualBatch?wsdl", "IManualBatchService", "insert", Root("ManualBatch", F("SHORTNAME", "T11_MB1", "STATUS", "N"), F("SHORTNAME", "T11_MB2", "STATUS", "N")));
             ManaulBatchServer.Update(Root("ManualBatch", F("SHORTNAME", "T11_MB1", "STATUS", "Y")));
-            Assert.Equal("Y", Value(ManaulBatchServer.Select(), "SHORTNAME", "T11_MB1", "STATUS"));
+            Assert.Equal("Y", Field(ManaulBatchServer.Select(), "SHORTNAME", "T11_MB1", "STATUS"));
 
             Put("galvefen/services/IManualServiceBatch?wsdl", "IManualServiceBatchService", "insert", Root("ManualServiceBatch", F("SHORTNAME", "T11_MS1", "LOCATION", "HQ", "STATUS", "N"), F("SHORTNAME", "T11_MS2", "LOCATION", "T11_LDN", "STATUS", "N")));
             ManaulServiceBatchServer.Update(Root("ManualServiceBatch", F("SHORTNAME", "T11_MS1", "STATUS", "Y")));
             GALVEFENFeedMessage hq = ManaulServiceBatchServer.Select("HQ");
             Assert.Equal(new[] { "T11_MS1" }, Mine(hq, "SHORTNAME"));
-            Assert.Equal("Y", Value(hq, "SHORTNAME", "T11_MS1", "STATUS"));
+            Assert.Equal("Y", Field(hq, "SHORTNAME", "T11_MS1", "STATUS"));
 
             Put("galvefen/services/IAcctcutoffdateService?wsdl", "IAcctcutoffdateService", "insert", Root("Acctcutoffdate", F("SHORTNAME", "T11_CUT", "CUTOFFDATE", "2026-01-05")));
-            Assert.Equal("2026-01-05", Value(NewAcctBatchServer.Select(), "SHORTNAME", "T11_CUT", "CUTOFFDATE"));
+            Assert.Equal("2026-01-05", Field(NewAcctBatchServer.Select(), "SHORTNAME", "T11_CUT", "CUTOFFDATE"));
         }
 
         // 48
@@ -296,7 +284,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_C1", "T11_C2" }, Mine(ClientCarryForwardServer.Select(), "CLIENT"));
             Put("/galvefen/services/IClientCarrayForward?wsdl", "IClientCarrayForwardService", "insertRate", Root("Rate", F("PRODUCT", "T11_FUT", "RATE", "0.1"), F("PRODUCT", "T11_OPT", "RATE", "0.2")));
             GALVEFENFeedMessage rates = ClientCarryForwardServer.SelectRate("T11_C1");
-            Assert.Equal(new[] { "0.1", "0.2" }, new[] { "T11_FUT", "T11_OPT" }.Select(p => Value(rates, "PRODUCT", p, "RATE")));
+            Assert.Equal(new[] { "0.1", "0.2" }, new[] { "T11_FUT", "T11_OPT" }.Select(p => Field(rates, "PRODUCT", p, "RATE")));
         }
 
         // 50
@@ -309,7 +297,7 @@ namespace Galvefen.Tests
             NettingSchemaServer.Delete(Root("NettingSchema", F("SHORTNAME", "T11_NS2")));
             GALVEFENFeedMessage all = NettingSchemaServer.SelectAll();
             Assert.Equal(new[] { "T11_NS1" }, Mine(all, "SHORTNAME"));
-            Assert.Equal("CNY", Value(all, "SHORTNAME", "T11_NS1", "CCY"));
+            Assert.Equal("CNY", Field(all, "SHORTNAME", "T11_NS1", "CCY"));
 
             Put("/galvefen/services/INet?wsdl", "INetService", "insertManualNet", Root("ManualNet", F("NO", "T11_N1", "MANUAL", "N"), F("NO", "T11_N2", "MANUAL", "N")));
             Assert.Equal(new[] { "T11_N1", "T11_N2" }, Mine(NettingSchemaServer.Manual_Net(), "NO"));
@@ -327,9 +315,9 @@ namespace Galvefen.Tests
             const string url = "/galvefen/services/ILimitReassessment?wsdl";
             Put(url, "ILimitReassessmentService", "insertCreditLimitReassesment", Root("CreditLimitReassesment", F("CPTY", "T11_CP1", "LIMIT", "100"), F("CPTY", "T11_CP2", "LIMIT", "200")));
             Put(url, "ILimitReassessmentService", "insertSettlementLimitReassesment", Root("SettlementLimitReassesment", F("CPTY", "T11_CP1", "LIMIT", "5"), F("CPTY", "T11_CP2", "LIMIT", "6")));
-            Assert.Equal(new[] { "100", "200" }, new[] { "T11_CP1", "T11_CP2" }.Select(c => Value(ReportLimitServer.GetCreditLimit(), "CPTY", c, "LIMIT")));
+            Assert.Equal(new[] { "100", "200" }, new[] { "T11_CP1", "T11_CP2" }.Select(c => Field(ReportLimitServer.GetCreditLimit(), "CPTY", c, "LIMIT")));
             Assert.Equal(Mine(ReportLimitServer.GetCreditLimit(), "CPTY"), Mine(ReportCreditLimitService.GetCreditLimit(), "CPTY"));
-            Assert.Equal(new[] { "5", "6" }, new[] { "T11_CP1", "T11_CP2" }.Select(c => Value(ReportLimitServer.GetSettlementLimit(), "CPTY", c, "LIMIT")));
+            Assert.Equal(new[] { "5", "6" }, new[] { "T11_CP1", "T11_CP2" }.Select(c => Field(ReportLimitServer.GetSettlementLimit(), "CPTY", c, "LIMIT")));
             Assert.Equal(Mine(ReportLimitServer.GetSettlementLimit(), "CPTY"), Mine(ReportSettlementLimitService.GetSettlemnetLimit(), "CPTY"));
 
             Put("/galvefen/services/ICreditLimitReport?wsdl", "ICreditLimitReportService", "insertCreditLimit", Root("CreditLimit", F("CPTY", "T11_CP1", "COLLATERAL", "50"), F("CPTY", "T11_CP2", "COLLATERAL", "60")));
@@ -353,7 +341,7 @@ namespace Galvefen.Tests
             Put("galvefen/services/IDailyStatementRP?wsdl", "IDailyStatementRPService", "insertFund", Root("Fund", F("CLIENT", "T11_C1", "BALANCE", "10"), F("CLIENT", "T11_C2", "BALANCE", "20")));
             Assert.Equal(new[] { "T11_C1", "T11_C2" }, Mine(ReportFutures.DailyStatementGetFund("T11_C1", "2026-01-05"), "CLIENT"));
             Put("galvefen/services/IFuturesHoldPositionRP?wsdl", "IFuturesHoldPositionRPService", "insertSumDataMonthly", Root("SumDataMonthly", F("CLIENT", "T11_C1", "LOTS", "4"), F("CLIENT", "T11_C2", "LOTS", "5")));
-            Assert.Equal(new[] { "4", "5" }, new[] { "T11_C1", "T11_C2" }.Select(c => Value(ReportFutures.MontlyStatementGetFuturesSumHoldPos("T11_C1", "2026-01"), "CLIENT", c, "LOTS")));
+            Assert.Equal(new[] { "4", "5" }, new[] { "T11_C1", "T11_C2" }.Select(c => Field(ReportFutures.MontlyStatementGetFuturesSumHoldPos("T11_C1", "2026-01"), "CLIENT", c, "LOTS")));
             Put("galvefen/services/ICheckBillMonthlyRP?wsdl", "ICheckBillMonthlyRPService", "insertBalanceData", Root("BalanceData", F("CLIENT", "T11_C1", "BALANCE", "7"), F("CLIENT", "T11_C2", "BALANCE", "8")));
             Assert.Equal(new[] { "T11_C1", "T11_C2" }, Mine(ReportFutures.MontlyStatementGetBalance("T11_C1", "2026-01"), "CLIENT"));
         }
@@ -402,7 +390,7 @@ namespace Galvefen.Tests
             Put(ptrade, "IPTradeReportService", "insertDealBalance", Root("DealBalance", F("TAKER", "T11_TK1", "BALANCE", "9")));
             Assert.Equal(new[] { "T11_TK1", "T11_TK2" }, Mine(PTradeReportServer.GetTakerAccount(), "TAKER"));
             Assert.Equal(new[] { "T11_TK1", "T11_TK2" }, Mine(PTradeReportServer.GetDealDetail("2026-01-05"), "TAKER"));
-            Assert.Equal("9", Value(PTradeReportServer.GetDealBalance("2026-01-05"), "TAKER", "T11_TK1", "BALANCE"));
+            Assert.Equal("9", Field(PTradeReportServer.GetDealBalance("2026-01-05"), "TAKER", "T11_TK1", "BALANCE"));
 
             GALVEFENFeedMessage produced = SendReportServer.InvokeProduce("T11_DAILY", "2026-01-05");
             Assert.Equal("0000", Code(produced));

@@ -45,25 +45,6 @@ namespace Galvefen.Tests
         {
         }
 
-        /// <summary>The field values that start with the prefix (this test's own rows).</summary>
-        private static List<string> Mine(object reply, string field, string prefix)
-        {
-            return Column(reply, field).Where(v => v != null && v.StartsWith(prefix)).ToList();
-        }
-
-        /// <summary>Field <paramref name="wanted"/> of the record whose <paramref name="key"/> is <paramref name="value"/>.</summary>
-        private static string Field(object reply, string key, string value, string wanted)
-        {
-            GALVEFENFeedMessage msg = (GALVEFENFeedMessage)reply;
-            MessageComponent c;
-            msg.FirstComponent();
-            while ((c = msg.NextComponent()) != null)
-            {
-                if (c.GetField(key)?.GetFieldValue() == value) return c.GetField(wanted)?.GetFieldValue();
-            }
-            return null;
-        }
-
         private static string Rows(string entity, params string[] rows)
         {
             return "<dataroot>" + string.Concat(rows.Select(r => "<" + entity + ">" + r + "</" + entity + ">")) + "</dataroot>";

@@ -35,19 +35,6 @@ namespace Galvefen.Tests
         {
         }
 
-        /// <summary>One record: &lt;name&gt;&lt;F&gt;v&lt;/F&gt;...&lt;/name&gt; from field, value pairs.</summary>
-        private static string Rec(string name, params string[] fieldValues)
-        {
-            string xml = "<" + name + ">";
-            for (int i = 0; i < fieldValues.Length; i += 2) xml += "<" + fieldValues[i] + ">" + fieldValues[i + 1] + "</" + fieldValues[i] + ">";
-            return xml + "</" + name + ">";
-        }
-
-        private static string Root(params string[] records)
-        {
-            return "<dataroot>" + string.Concat(records) + "</dataroot>";
-        }
-
         /// <summary>
         /// Arranges rows that the real server computes from deals (positions, reports, quotes) and the
         /// client never writes: stores them in the stand-in's table through a plain insert call.

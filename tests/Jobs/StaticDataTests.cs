@@ -64,26 +64,10 @@ namespace Galvefen.Tests
 
         #region helpers
 
-        /// <summary>One record of a &lt;dataroot&gt; argument: the element, then field names and values.</summary>
-        private static string Rec(string entity, params string[] fieldsAndValues)
-        {
-            StringBuilder sb = new StringBuilder("<" + entity + ">");
-            for (int i = 0; i < fieldsAndValues.Length; i += 2)
-            {
-                sb.AppendFormat("<{0}>{1}</{0}>", fieldsAndValues[i], fieldsAndValues[i + 1]);
-            }
-            return sb.Append("</" + entity + ">").ToString();
-        }
-
-        private static string Root(params string[] records)
-        {
-            return "<dataroot>" + string.Concat(records) + "</dataroot>";
-        }
-
         /// <summary>The values of a field in the records of this test's own data (prefix T8_).</summary>
         private static List<string> T8(object reply, string field = "SHORTNAME")
         {
-            return Column(reply, field).Where(v => v != null && v.StartsWith("T8_")).ToList();
+            return Mine(reply, field, "T8_");
         }
 
         /// <summary>"SHORTNAME=value" of this test's own records.</summary>
@@ -107,15 +91,6 @@ namespace Galvefen.Tests
             return MsgHelper.Serializer(c);
         }
 
-        private static int FreePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         /// <summary>While it lives, the client's WEB server points at a port where nothing listens.</summary>
         private sealed class Offline : IDisposable
         {
@@ -125,7 +100,7 @@ namespace Galvefen.Tests
             public Offline()
             {
                 _port = _web.Port;
-                _web.Port = FreePort().ToString();
+                _web.Port = Session.FreePort().ToString();
             }
 
             public void Dispose()
@@ -148,7 +123,7 @@ namespace Galvefen.Tests
             public Wire()
             {
                 _port = _web.Port;
-                int port = FreePort();
+                int port = Session.FreePort();
                 _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
                 _listener.Start();
                 new Thread(Serve) { IsBackground = true }.Start();
