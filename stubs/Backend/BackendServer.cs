@@ -132,11 +132,9 @@ namespace Galvefen.Backend
         /// <summary>Reads the call from the envelope and writes the reply's out element.</summary>
         private string Soap(string envelope)
         {
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(envelope);
-            XmlElement call = doc.GetElementsByTagName("Body", SoapNs)[0].ChildNodes.OfType<XmlElement>().First();
+            string[] args;
+            XmlElement call = ReadCall(envelope, out args);
             string className = call.NamespaceURI.StartsWith("urn:") ? call.NamespaceURI.Substring(4) : call.NamespaceURI;
-            string[] args = call.ChildNodes.OfType<XmlElement>().Select(Argument).ToArray();
 
             object result;
             lock (_store)
@@ -153,6 +151,16 @@ namespace Galvefen.Backend
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\" xmlns:xsi=\"" + XsiNs
                 + "\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body><m:" + call.LocalName + "Response xmlns:m=\"urn:" + className + "\">"
                 + value + "</m:" + call.LocalName + "Response></soap:Body></soap:Envelope>";
+        }
+
+        /// <summary>The call element of a SOAP envelope (the method, in its service's namespace) and its arguments.</summary>
+        public static XmlElement ReadCall(string envelope, out string[] args)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(envelope);
+            XmlElement call = doc.GetElementsByTagName("Body", SoapNs)[0].ChildNodes.OfType<XmlElement>().First();
+            args = call.ChildNodes.OfType<XmlElement>().Select(Argument).ToArray();
+            return call;
         }
 
         /// <summary>string, null, or the text of base64 bytes (gunzipped when gzipped).</summary>

@@ -14,7 +14,7 @@ using Brivalin.Quariro.DataManager.MarketData.CurrencyRate;
 using Brivalin.Quariro.Utils.Managers;
 using Galvefen.Foundation.Condition;
 using Galvefen.Foundation.Message;
-using Galvefen.Foundation.Utils;
+using Galvefen.Backend;
 using Galvefen.Message;
 using Galvefen.Model.DalreTor;
 using Galvefen.Model.DataManager.StaticData;
@@ -212,14 +212,8 @@ namespace Galvefen.Tests
 
             private void Record(byte[] body)
             {
-                const string xsi = "http://www.w3.org/2001/XMLSchema-instance";
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(Encoding.UTF8.GetString(body));
-                XmlElement call = doc.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/")[0].ChildNodes.OfType<XmlElement>().First();
-                string[] args = call.ChildNodes.OfType<XmlElement>().Select(e =>
-                    e.GetAttribute("nil", xsi) == "true" ? null
-                    : e.GetAttribute("type", xsi).EndsWith("base64Binary") ? GzipUtils.ungzipByte(Convert.FromBase64String(e.InnerText))
-                    : e.InnerText).ToArray();
+                string[] args;
+                XmlElement call = BackendServer.ReadCall(Encoding.UTF8.GetString(body), out args);
                 lock (_calls) _calls.Add(new KeyValuePair<string, string[]>(call.LocalName, args));
             }
         }
