@@ -103,10 +103,10 @@ namespace Galvefen.Foundation.Communication.WebService
 
         private static object ReadOut(string reply)
         {
-            string fault = FaultString(reply);
-            if (fault != null) throw new WebException(fault);
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(reply);
+            string fault = FaultString(doc);
+            if (fault != null) throw new WebException(fault);
             XmlElement result = (XmlElement)doc.GetElementsByTagName("out")[0];
             if (result == null || result.GetAttribute("nil", XsiNs) == "true") return null;
             if (result.GetAttribute("type", XsiNs).EndsWith("base64Binary")) return Convert.FromBase64String(result.InnerText);
@@ -119,13 +119,18 @@ namespace Galvefen.Foundation.Communication.WebService
             {
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(text);
-                XmlNode fault = doc.GetElementsByTagName("Fault", SoapNs)[0];
-                return fault == null ? null : "SOAP fault: " + (fault["faultstring"]?.InnerText ?? fault.InnerText);
+                return FaultString(doc);
             }
             catch (XmlException)
             {
                 return null;
             }
+        }
+
+        private static string FaultString(XmlDocument doc)
+        {
+            XmlNode fault = doc.GetElementsByTagName("Fault", SoapNs)[0];
+            return fault == null ? null : "SOAP fault: " + (fault["faultstring"]?.InnerText ?? fault.InnerText);
         }
     }
 }
