@@ -56,6 +56,18 @@ namespace Galvefen.Tests
         }
 
         [Fact]
+        public void LoadReadsTheCalendarBeforeAnyDateCall()
+        {
+            // as in a new process, where no date call has read the calendar yet
+            typeof(CommonServer).GetField("_IsFlag", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+            ((Dictionary<string, string>)typeof(CommonServer).GetField("dic", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
+            _session.Plugin.UnLoad();
+            _session.Plugin.Load();
+            // the runner's folder has no calendar file; the tenor aliases show that Load read the calendar
+            Assert.Equal(CommonServer.AdvanceDateNear("CNY", 20260930, "1D"), CommonServer.AdvanceDateNear("CNY", 20260930, "TOM"));
+        }
+
+        [Fact]
         public void UnLoadEmptiesTheCachesAndATableThatFailsToLoadIsFetchedAgain()
         {
             ServerInfo web = LocalEnv.GetServerInfo("WEB");

@@ -47,6 +47,8 @@ namespace Galvefen.Quariro
             CommonServer.GetTradeDate2();
             LogHelper.Info(String.Format("{1}.CommonServer.GetTradeDate2() {0}", stopwatch.Elapsed.TotalSeconds, this.GetType().FullName));
             stopwatch.Reset();
+            // Loads the business-day calendar file and the tenor aliases once, before any date call.
+            CommonServer.InitCaledar();
             #endregion
             #region 过滤配置获取
             //拉取数据配置过滤条件
