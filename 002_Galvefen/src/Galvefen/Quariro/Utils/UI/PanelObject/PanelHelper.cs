@@ -27,7 +27,7 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
         /// The file path is fixed when the object is built, so every instance reads the same layout
         /// file under the startup folder.
         /// </summary>
-        private string Configpath = Application.StartupPath + "./control/PanelObject.xml";
+        private string Configpath = Application.StartupPath + "/control/PanelObject.xml";
 
 
         private string strKey = "";
