@@ -152,7 +152,7 @@ namespace Galvefen.Tests
         {
             Put("galvefen/services/IPosting?wsdl", "IPostingService", "insertLog", Root("Log",
                 F("ACCTNUM", "T11_A1", "DIRECTION", "D", "ACCTTYPE", "A", "POSTTYPE", "M"),
-                F("ACCTNUM", "T11_A2", "DIRECTION", "C", "ACCTTYPE", "5", "POSTTYPE", "A"),
+                F("ACCTNUM", "T11_A2", "DIRECTION", "C", "ACCTTYPE", "4", "POSTTYPE", "A"),
                 F("ACCTNUM", "T11_A3", "DIRECTION", "X", "ACCTTYPE", "9", "POSTTYPE", "Z")));
             LanguageType saved = EnvDef.CurrentLanguageType;
             try
@@ -160,12 +160,12 @@ namespace Galvefen.Tests
                 EnvDef.CurrentLanguageType = LanguageType.en_US;
                 GALVEFENFeedMessage en = PostingServer.SearchLog("T11_A");
                 Assert.Equal(new[] { "Debit", "Asset", "Manual" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(en, "ACCTNUM", "T11_A1", f)));
-                Assert.Equal(new[] { "Credit", "Profit And Loss", "Automatic" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(en, "ACCTNUM", "T11_A2", f)));
+                Assert.Equal(new[] { "Credit", "Common", "Automatic" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(en, "ACCTNUM", "T11_A2", f)));
 
                 EnvDef.CurrentLanguageType = LanguageType.zh_CN;
                 GALVEFENFeedMessage zh = PostingServer.SearchLog2("T11_A");
                 Assert.Equal(new[] { "借方", "资产", "手动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A1", f)));
-                Assert.Equal(new[] { "贷方", "损益", "自动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A2", f)));
+                Assert.Equal(new[] { "贷方", "共同", "自动" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A2", f)));
                 // unknown codes stay as they are
                 Assert.Equal(new[] { "X", "9", "Z" }, new[] { "DIRECTION", "ACCTTYPE", "POSTTYPE" }.Select(f => Field(zh, "ACCTNUM", "T11_A3", f)));
             }
