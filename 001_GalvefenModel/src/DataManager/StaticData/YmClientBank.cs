@@ -1,9 +1,10 @@
 namespace Galvefen.Model.DataManager.StaticData
 {
     /// <summary>
-    /// Extends YmClient with the bank-link fields. Base members and serializability come from
+    /// Extends YmClient with the bank-link fields. Base members come from
     /// YmClient.
     /// </summary>
+    [System.Serializable]
     public  class YmClientBank: YmClient
     {
         private string _paramKey;
