@@ -85,11 +85,11 @@ namespace Galvefen.Model.FxoStrategy
             set { _liquidationDate = value; }
         }
         /// <summary>
-        /// XmlSerializer cannot write a nullable value type as an attribute, so serializing this
-        /// class with XmlSerializer throws when the serializer is built.
+        /// XmlSerializer cannot write a nullable value type as an attribute, so the nullable
+        /// fields of this class are written as elements.
         /// </summary>
         private decimal? _stripNum;
-        [XmlAttribute(AttributeName = "stripNum")]
+        [XmlElement(ElementName = "stripNum", IsNullable = true)]
         public decimal? StripNum
         {
             get { return _stripNum; }
@@ -121,14 +121,14 @@ namespace Galvefen.Model.FxoStrategy
         /// payoff, unlike the strip class.
         /// </summary>
         private decimal? _payOffDenomination;
-        [XmlAttribute(AttributeName = "payOffDenomination")]
+        [XmlElement(ElementName = "payOffDenomination", IsNullable = true)]
         public decimal? PayOffDenomination
         {
             get { return _payOffDenomination; }
             set { _payOffDenomination = value; }
         }
         private decimal? _payOffAmount;
-        [XmlAttribute(AttributeName = "payOffAmount")]
+        [XmlElement(ElementName = "payOffAmount", IsNullable = true)]
         public decimal? PayOffAmount
         {
             get { return _payOffAmount; }
@@ -149,21 +149,21 @@ namespace Galvefen.Model.FxoStrategy
             set { _valueDate = value; }
         }
         private decimal? _spotRate;
-        [XmlAttribute(AttributeName = "spotRate")]
+        [XmlElement(ElementName = "spotRate", IsNullable = true)]
         public decimal? SpotRate
         {
             get { return _spotRate; }
             set { _spotRate = value; }
         }
         private decimal? _amount1;
-        [XmlAttribute(AttributeName = "amount1")]
+        [XmlElement(ElementName = "amount1", IsNullable = true)]
         public decimal? Amount1
         {
             get { return _amount1; }
             set { _amount1 = value; }
         }
         private decimal? _amount2;
-        [XmlAttribute(AttributeName = "amount2")]
+        [XmlElement(ElementName = "amount2", IsNullable = true)]
         public decimal? Amount2
         {
             get { return _amount2; }
