@@ -257,12 +257,17 @@ namespace Galvefen.Model.Report
             int _num = 0;
             // A null or non-HrLockCurve argument leaves the result at 0, so it sorts as equal.
             HrLockCurve _lkc = obj as HrLockCurve;
-            // Both months must be numeric once "/" is removed; "2024/03" becomes 202403. An empty
-            // or non-numeric Month makes Convert.ToDecimal throw FormatException during the sort.
+            // Months compare as numbers once "/" is removed; "2024/03" becomes 202403. An empty
+            // or non-numeric Month sorts before numeric ones, and such months compare by ordinal text.
             if (_lkc != null)
             {
                 // 按月份排序
-                _num = Convert.ToDecimal(this.Month.Replace("/", "")).CompareTo(Convert.ToDecimal(_lkc.Month.Replace("/", "")));
+                decimal _a, _b;
+                bool _okA = decimal.TryParse(this.Month.Replace("/", ""), out _a);
+                bool _okB = decimal.TryParse(_lkc.Month.Replace("/", ""), out _b);
+                if (_okA && _okB) _num = _a.CompareTo(_b);
+                else if (_okA != _okB) _num = _okA ? 1 : -1;
+                else _num = string.CompareOrdinal(this.Month, _lkc.Month);
             }
             return _num;
         }
