@@ -216,11 +216,11 @@ namespace Galvefen.Model.RiskManager
         {
             get
             {
-                // Var * -1 cancels the getter's negation, so this compares the stored VaR with the
-                // P&L. A stored 1000 with a P&L of 1500 returns 1500, and a P&L of -1500 returns
+                // Compares the P&L with the negated VaR, as Break does. A stored 1000 with a P&L
+                // of -1500 returns -1500, and a P&L of 1500 returns
                 // 0. A null P&L counts as 0 in the comparison and then fails the HasValue check,
                 // so the result is 0.
-                if (Var.HasValue && Var.Value * -1 < Plportccy1.GetValueOrDefault() && Plportccy1.HasValue)
+                if (Var.HasValue && Plportccy1.GetValueOrDefault() < Var.Value && Plportccy1.HasValue)
                 {
                     return Plportccy1;
                 }
