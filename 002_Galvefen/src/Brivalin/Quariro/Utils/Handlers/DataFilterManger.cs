@@ -267,6 +267,10 @@ namespace Brivalin.Quariro.Utils.Handlers
                 {
                     fiterConfigPOParse(a[0]);
                 }
+                else
+                {
+                    return;
+                }
                 // A count that isn't "Num=<int>" leaves num at 0, so no POs are parsed. The count
                 // must not exceed the segments that follow it.
                 string[] c = a[1].Split('=');
