@@ -165,7 +165,7 @@ namespace Brivalin.Quariro.Utils.Public
             // The server is asked again only on the first call (both fields still equal) or when
             // the stored span exceeds one hour. After the first call Previous is copied from Last,
             // so the two differ only by the gap between successive trade dates.
-            if(_NewDateTimePrevious == _NewDateTimeLast || (_NewDateTimeLast - _NewDateTimePrevious).Hours > 1)
+            if(_NewDateTimePrevious == _NewDateTimeLast || (_NewDateTimeLast - _NewDateTimePrevious).TotalHours > 1)
             {
                 _NewDateTimePrevious = _NewDateTimeLast;
                 DateTime tmp;
