@@ -4,8 +4,7 @@ using Galvefen.Message;
 namespace Galvefen.Quariro.AccountManager
 {
     /// <summary>
-    /// Shared static fields are rewritten on every call, so concurrent callers can race between
-    /// assignment and use.
+    /// Each call sets up its own endpoint, class and method values before use.
     /// </summary>
     public static class AcctBatchServer
     {
@@ -14,9 +13,9 @@ namespace Galvefen.Quariro.AccountManager
         private static string _methodName;
         public static GALVEFENFeedMessage Select(params string[] args )
         {
-            _url = "galvefen/services/IAcctBatch?wsdl";
-            _className = "IAcctBatchService";
-            _methodName = "select";
+            string _url = "galvefen/services/IAcctBatch?wsdl";
+            string _className = "IAcctBatchService";
+            string _methodName = "select";
             
             // Method name "select" makes this a query, so it gets the retry on transport failure
             // and on codes 4102, 4103 and 3101 where that path is used.
@@ -25,10 +24,10 @@ namespace Galvefen.Quariro.AccountManager
 
         public static GALVEFENFeedMessage Update(params string[] args)
         {
-            _url = "galvefen/services/IAcctBatch?wsdl";
-            _className = "IAcctBatchService";
+            string _url = "galvefen/services/IAcctBatch?wsdl";
+            string _className = "IAcctBatchService";
             // "update" contains neither "select" nor "get", so a failure is not retried.
-            _methodName = "update";
+            string _methodName = "update";
 
             return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
         }
