@@ -4,7 +4,7 @@ using Galvefen.Message;
 namespace Galvefen.Quariro.AccountManager
 {
     /// <summary>
-    /// Static fields shared across calls; concurrent callers can overwrite each other's values.
+    /// Each call names its service and operation itself; the static fields are not read.
     /// </summary>
     public static class ManaulBatchServer
     {
@@ -18,7 +18,7 @@ namespace Galvefen.Quariro.AccountManager
             _methodName = "select";
 
             // "select" triggers the query retry path.
-            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return ServersHelper.GetResultGalvefenFeedMSG("galvefen/services/IManualBatch?wsdl", "IManualBatchService", "select", true, args);
         }
 
         public static GALVEFENFeedMessage Update(params string[] args)
@@ -27,7 +27,7 @@ namespace Galvefen.Quariro.AccountManager
             _className = "IManualBatchService";
             _methodName = "update";
 
-            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return ServersHelper.GetResultGalvefenFeedMSG("galvefen/services/IManualBatch?wsdl", "IManualBatchService", "update", true, args);
         }
     }
 }
