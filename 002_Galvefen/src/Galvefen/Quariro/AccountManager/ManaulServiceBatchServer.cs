@@ -9,8 +9,8 @@ namespace Galvefen.Quariro.AccountManager
     public static class ManaulServiceBatchServer
     {
         /// <summary>
-        /// These shared fields are overwritten by every method just before its call. Their values
-        /// between calls mean nothing.
+        /// These shared fields are not used by the methods, which keep their values in locals.
+        /// Their values mean nothing.
         /// </summary>
         private static string _url;        // XML文件地址
         private static string _className;  // IManualServiceBatchService
@@ -25,11 +25,11 @@ namespace Galvefen.Quariro.AccountManager
         {
             // Queries manual posting batches with selectByLocation. args are passed through
             // unchanged.
-            _url = "galvefen/services/IManualServiceBatch?wsdl";
-            _className = "IManualServiceBatchService";
-            _methodName = "selectByLocation";
+            string url = "galvefen/services/IManualServiceBatch?wsdl";
+            string className = "IManualServiceBatchService";
+            string methodName = "selectByLocation";
 
-            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, true, args);
         }
 
         /// <summary>
@@ -39,11 +39,11 @@ namespace Galvefen.Quariro.AccountManager
         public static GALVEFENFeedMessage Update(params string[] args)
         {
             // Saves manual posting batches through updateByXml. args are passed through unchanged.
-            _url = "galvefen/services/IManualServiceBatch?wsdl";
-            _className = "IManualServiceBatchService";
-            _methodName = "updateByXml";
+            string url = "galvefen/services/IManualServiceBatch?wsdl";
+            string className = "IManualServiceBatchService";
+            string methodName = "updateByXml";
 
-            return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, true, args);
         }
 
     }
