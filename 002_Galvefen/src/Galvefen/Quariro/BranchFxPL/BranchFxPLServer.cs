@@ -4,8 +4,8 @@ using Galvefen.Message;
 namespace Galvefen.Quariro.BranchFxPL
 {
     /// <summary>
-    /// The URL, interface and method are kept in shared static fields, so concurrent calls can
-    /// overwrite each other's values before use.
+    /// The URL, interface and method are held in local variables of each call, so concurrent
+    /// calls keep their own values.
     /// </summary>
     public static class BranchFxPLServer
     {
@@ -15,9 +15,9 @@ namespace Galvefen.Quariro.BranchFxPL
 
         public static GALVEFENFeedMessage SelectBranchFxPL(params string[] args)
         {
-            _url = "galvefen/services/IBranchFxPL?wsdl";
-            _className = "IBranchFxPLService";
-            _methodName = "selectBranchFxPL";            
+            string _url = "galvefen/services/IBranchFxPL?wsdl";
+            string _className = "IBranchFxPLService";
+            string _methodName = "selectBranchFxPL";            
 
             var result = ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
 
@@ -29,9 +29,9 @@ namespace Galvefen.Quariro.BranchFxPL
         /// </summary>
         public static GALVEFENFeedMessage GetLocation()
         {
-            _url = "galvefen/services/IBranchFxPL?wsdl";
-            _className = "IBranchFxPLService";
-            _methodName = "getLocation";            
+            string _url = "galvefen/services/IBranchFxPL?wsdl";
+            string _className = "IBranchFxPLService";
+            string _methodName = "getLocation";            
 
             return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, null);
         }
