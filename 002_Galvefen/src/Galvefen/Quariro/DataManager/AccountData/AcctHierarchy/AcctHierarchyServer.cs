@@ -17,12 +17,12 @@ namespace Galvefen.Quariro.DataManager.AccountData.AcctHierarchy
         private static GALVEFENFeedMessage m_cache;
         private static DateTime m_cacheTime = DateTime.Now;
         /// <summary>
-        /// Shared static state; each method overwrites all three before calling, so concurrent
-        /// calls across threads can mix them.
+        /// Per-thread static state; each method overwrites all three before calling, so calls
+        /// on different threads do not share them.
         /// </summary>
-        static string _url; 
-        static string _className; 
-        static string _methodName;
+        [ThreadStatic] static string _url; 
+        [ThreadStatic] static string _className; 
+        [ThreadStatic] static string _methodName;
 
         /// <summary>
         /// Always calls the server and replaces m_cache; it never returns an earlier result in
