@@ -52,7 +52,7 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             _methodName = "select";
 
             // args[0] is the filter XML and args[1] the location.
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "select", true, args);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             // Update takes the XML first, then the location.
             _methodName = "update";
 
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "update", true, args);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             // The remote operation name is selectByShortName, spelled with a capital N.
             _methodName = "selectByShortName";
 
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "selectByShortName", true, args);
         }
         #endregion
     }
