@@ -11,9 +11,9 @@ namespace Galvefen.Quariro.DataManager.MarketData.OptionsDeposit
         /// These fields are reassigned at the start of every method before use. Each call therefore
         /// sends its own operation name, whatever the previous call set.
         /// </summary>
-        private static string _url = null;
-        private static string _className = null;
-        private static string _methodName = null;
+        [System.ThreadStatic] private static string _url = null;
+        [System.ThreadStatic] private static string _className = null;
+        [System.ThreadStatic] private static string _methodName = null;
 
         #region 服务端
         /// <summary>
