@@ -11,10 +11,13 @@ namespace Galvefen.Quariro.DataManager.StaticData.Folder
     /// </summary>
     public class FolderGroupServer
     {
+        [System.ThreadStatic]
         private static string _url;
 
+        [System.ThreadStatic]
         private static string _className;
 
+        [System.ThreadStatic]
         private static string _methodName;
 
         /// <summary>
@@ -29,8 +32,8 @@ namespace Galvefen.Quariro.DataManager.StaticData.Folder
 
             _methodName = "select";
 
-            // Calls from several threads at once could mix the shared fields between the write and
-            // this call.
+            // Each thread keeps its own copy of the fields, so calls from other threads cannot
+            // change them between the write and this call.
             return ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, true, args);
         }
 
