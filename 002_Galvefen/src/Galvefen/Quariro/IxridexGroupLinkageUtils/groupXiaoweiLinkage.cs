@@ -367,11 +367,11 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                                 //小微所属管理组
                                 _xiaoweiBelongto.Add(customerExtend.Shortname.Trim(), customerExtend.Tag2.Trim());
                                 //管理组有哪些小微
-                                if (_groupHasXiaowei.ContainsT1(customerExtend.Tag2))
+                                if (_groupHasXiaowei.ContainsT1(customerExtend.Tag2.Trim()))
                                 {
-                                    if (!_groupHasXiaowei.GetT2(customerExtend.Tag2).Contains(customerExtend.Shortname.Trim()))
+                                    if (!_groupHasXiaowei.GetT2(customerExtend.Tag2.Trim()).Contains(customerExtend.Shortname.Trim()))
                                     {
-                                        _groupHasXiaowei.GetT2(customerExtend.Tag2).Add(customerExtend.Shortname.Trim());
+                                        _groupHasXiaowei.GetT2(customerExtend.Tag2.Trim()).Add(customerExtend.Shortname.Trim());
                                     }
                                 }
                                 else
