@@ -6,14 +6,14 @@ using Brivalin.Quariro.Utils.Handlers;
 namespace Galvefen.Quariro.NewsManager.Capture
 {
     /// <summary>
-    /// The URL, class and method names are held in shared static fields. Each method overwrites
-    /// them before its own call.
+    /// The URL, class and method names are held in per-thread static fields. Each method
+    /// overwrites them before its own call.
     /// </summary>
     public class NewsCaptureService
     {
-        private static string _strUrl = "";
-        private static string _className = "";
-        private static string _methodName = "";
+        [ThreadStatic] private static string _strUrl = "";
+        [ThreadStatic] private static string _className = "";
+        [ThreadStatic] private static string _methodName = "";
         public static GALVEFENFeedMessage Select(params string[] args)
         {
             _strUrl = "galvefen/services/INews?wsdl";
