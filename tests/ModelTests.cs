@@ -1,7 +1,13 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Serialization;
 using Galvefen.Model;
+using Galvefen.Model.DataManager.StaticData;
+using Galvefen.Model.FxoStrategy;
 using Galvefen.Model.MO.Component;
 using Galvefen.Model.MO.Message;
+using Galvefen.Model.RiskManager;
 using Xunit;
 
 namespace Galvefen.Tests
@@ -43,6 +49,37 @@ namespace Galvefen.Tests
             Assert.False(DataTypeConverter.ToBool("1"));
             Assert.True(DataTypeConverter.ToBool(" true "));
             Assert.Equal(0m, DataTypeConverter.ToDecimal(""));
+        }
+
+        [Fact]
+        public void BacktestingBreaksAreLossesBeyondTheVaR()
+        {
+            var loss = new VarposBacktestingView { Var = 1000m, Plportccy = -1500m };
+            var profit = new VarposBacktestingView { Var = 1000m, Plportccy = 1500m };
+            Assert.Equal(-1500m, loss.Break1);
+            Assert.Equal(0m, profit.Break1);
+        }
+
+        [Fact]
+        public void ModelRowsSerializeWithTheirSerializers()
+        {
+            var bankClient = new YmClientBank { Bank = "BANKA", BankAccountNo = "6222" };
+            using (var stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, bankClient);
+                stream.Position = 0;
+                Assert.Equal("6222", ((YmClientBank)new BinaryFormatter().Deserialize(stream)).BankAccountNo);
+            }
+
+            var strip = new VwContractStripLog { Pair = "USDCNY", SpotRate = 7.1m };
+            var xml = new XmlSerializer(typeof(VwContractStripLog));
+            using (var writer = new StringWriter())
+            {
+                xml.Serialize(writer, strip);
+                var copy = (VwContractStripLog)xml.Deserialize(new StringReader(writer.ToString()));
+                Assert.Equal(7.1m, copy.SpotRate);
+                Assert.Null(copy.Amount1);
+            }
         }
     }
 }
