@@ -33,8 +33,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage SelectRevaluationParams(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"selectRevaluationParams";
+            var className = ClassName;
+            var methodName = "selectRevaluationParams";
             const bool isWebService = true;
             // The args go to the remote operation as they were passed, so a null args array
             // reaches ServersHelper as null.
@@ -53,9 +53,9 @@ namespace Galvefen.Quariro.Revaluation
             // parameter, here the date, even when the caller passes null.
             if (args == null)
                 args = new[] { "" };
-            var url = (string)ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"loadPairsQuotes";
+            var url = ServerUrl;
+            var className = ClassName;
+            var methodName = "loadPairsQuotes";
             const bool isWebService = true;
             var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -70,11 +70,11 @@ namespace Galvefen.Quariro.Revaluation
         {
             if (args == null)
                 args = new[] { "" };
-            var url = (string)ServerUrl;
-            var className = (string)ClassName;
+            var url = ServerUrl;
+            var className = ClassName;
             // The operation is loadPairsQuotes2, not loadPairsQuotes, so this is a separate
             // service operation and not an overload with the same backend.
-            var methodName = (string)"loadPairsQuotes2";
+            var methodName = "loadPairsQuotes2";
             const bool isWebService = true;
             var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -88,8 +88,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage SelectSpotQuotes(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"selectSpotQuotes";
+            var className = ClassName;
+            var methodName = "selectSpotQuotes";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -103,8 +103,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage UpdateSpotQuotes(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"updateSpotQuotes";
+            var className = ClassName;
+            var methodName = "updateSpotQuotes";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -118,8 +118,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage ExecuteSpotRevaluation(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"executeSpotRevaluation";
+            var className = ClassName;
+            var methodName = "executeSpotRevaluation";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -133,10 +133,10 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage ExecuteFixRateRevaluation(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
+            var className = ClassName;
             // The remote operation is named executeFixingRateRevaluation, which differs from this
             // method's name, so a search for the C# name will not find the server operation.
-            var methodName = (string)"executeFixingRateRevaluation";
+            var methodName = "executeFixingRateRevaluation";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -149,8 +149,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage ExecuteFxSwapRevaluation(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"executeFxSwapRevaluation";
+            var className = ClassName;
+            var methodName = "executeFxSwapRevaluation";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -163,8 +163,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetFxSwapRevaluationReport(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"getFxSwapRevaluationReport";
+            var className = ClassName;
+            var methodName = "getFxSwapRevaluationReport";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -178,8 +178,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetSpotRevaluationReport(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"getSpotRevaluationReport";
+            var className = ClassName;
+            var methodName = "getSpotRevaluationReport";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -197,8 +197,8 @@ namespace Galvefen.Quariro.Revaluation
             if (args == null)
                 args = new[] { "" };
             var url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"loadPoints";
+            var className = ClassName;
+            var methodName = "loadPoints";
             const bool isWebService = true;
             var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -214,8 +214,8 @@ namespace Galvefen.Quariro.Revaluation
             if (args == null)
                 args = new[] { "" };
             var url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"loadPointsByType";
+            var className = ClassName;
+            var methodName = "loadPointsByType";
             const bool isWebService = true;
             var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -229,8 +229,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage UpdateFxSwapRevalPoints(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"updateFxSwapRevalPoints";
+            var className = ClassName;
+            var methodName = "updateFxSwapRevalPoints";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -240,8 +240,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage SelectFxSwapRevalPoints(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"selectFxSwapRevalPoints";
+            var className = ClassName;
+            var methodName = "selectFxSwapRevalPoints";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -250,10 +250,10 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetFxSwapRevalPLHist(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
+            var className = ClassName;
             // Unlike most operations in this class, this one starts with an upper-case letter, and
             // the name must match the service exactly.
-            var methodName = (string)"GetFxSwapRevalPLHist";
+            var methodName = "GetFxSwapRevalPLHist";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
             return result;
@@ -268,8 +268,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetLastDayRevalRate(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetLastDayRevalRate";
+            var className = ClassName;
+            var methodName = "GetLastDayRevalRate";
             const bool isWebService = true;
             // The caller's args are ignored and null is always sent, so any arguments passed to
             // this method have no effect on the query.
@@ -284,8 +284,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetTodayRevalRate()
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetTodayRevalRate";
+            var className = ClassName;
+            var methodName = "GetTodayRevalRate";
             const bool isWebService = true;
             // Takes no arguments and always sends null as the parameter list.
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
@@ -300,8 +300,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetLastYearEndRevalRate(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetLastYearEndRevalRate";
+            var className = ClassName;
+            var methodName = "GetLastYearEndRevalRate";
             const bool isWebService = true;
             // The caller's args are ignored here as well; the request always carries null.
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
@@ -316,8 +316,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetLastPosition(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetLastPosition";
+            var className = ClassName;
+            var methodName = "GetLastPosition";
             const bool isWebService = true;
             // The args parameter is accepted but never forwarded; the service gets null.
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
@@ -332,8 +332,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetLastDayRevalPoints(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetLastDayRevalPoints";
+            var className = ClassName;
+            var methodName = "GetLastDayRevalPoints";
             const bool isWebService = true;
             // Null is always sent, whatever args the caller passes.
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
@@ -347,8 +347,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetTodayRevalPoints()
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetTodayRevalPoints";
+            var className = ClassName;
+            var methodName = "GetTodayRevalPoints";
             const bool isWebService = true;
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
             return result;
@@ -362,8 +362,8 @@ namespace Galvefen.Quariro.Revaluation
         public static GALVEFENFeedMessage GetLastYearEndRevalPoints(params string[] args)
         {
             string url = ServerUrl;
-            var className = (string)ClassName;
-            var methodName = (string)"GetLastYearEndRevalPoints";
+            var className = ClassName;
+            var methodName = "GetLastYearEndRevalPoints";
             const bool isWebService = true;
             // The args parameter is not used; the request always carries null.
             GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);

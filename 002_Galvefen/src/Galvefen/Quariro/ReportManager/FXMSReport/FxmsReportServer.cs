@@ -21,8 +21,8 @@ namespace Galvefen.Quariro.ReportManager.FXMSReport
         public static GALVEFENFeedMessage SelectReport(params string[] args)
         {
             _url = "galvefen/services/IFxmsReport?wsdl";
-            _className = (string)"IFxmsReportService";
-            _methodName = (string)"selectReport";
+            _className = "IFxmsReportService";
+            _methodName = "selectReport";
             const bool isWebService = true;
             // The static fields were set just above, so this call always uses the IFxmsReport
             // values.
