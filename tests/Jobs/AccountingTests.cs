@@ -38,7 +38,7 @@ using HrAtsgroupSymbol = Galvefen.Model.XW.HrAtsgroupSymbol;
 namespace Galvefen.Tests
 {
     /// <summary>
-    /// Jobs 46-56 of jobs.md: accounting, STP, netting, reports, news and group linkage. Rows that no
+    /// Accounting, STP, netting, reports, news and group linkage. Rows that no
     /// server of the project inserts are stored through the generic insert of the same service.
     /// </summary>
     [Collection("session")]
@@ -82,7 +82,6 @@ namespace Galvefen.Tests
 
         #endregion
 
-        // 46
         [Fact]
         public void AccountingMasterDataRoundTrips()
         {
@@ -128,7 +127,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_AR1", "T11_AR2" }, Mine(AccountReportGUIServer.FindAccountReport(), "SHORTNAME"));
         }
 
-        // 46, faults.md 16: SelectBySql sends its SQL
+        // SelectBySql sends its SQL
         [Fact]
         public void AcctLedgerAndHierarchyFilterByTheirArguments()
         {
@@ -146,7 +145,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_H2" }, Mine(AcctHierarchyServer.Select_Cache(), "SHORTNAME"));
         }
 
-        // 47: searchLog/searchLog2 labels
+        // searchLog/searchLog2 labels
         [Fact]
         public void PostingSearchLogTranslatesCodesByLanguage()
         {
@@ -175,7 +174,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 47: SearchByFilter groups by MANID
+        // SearchByFilter groups by MANID
         [Fact]
         public void AcctManDataSearchByFilterGroupsByManId()
         {
@@ -205,7 +204,6 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(AcctManDataService.Execute()));
         }
 
-        // 47
         [Fact]
         public void PostingsAndAccountingBatchesRoundTrip()
         {
@@ -242,7 +240,6 @@ namespace Galvefen.Tests
             Assert.Equal("2026-01-05", Field(NewAcctBatchServer.Select(), "SHORTNAME", "T11_CUT", "CUTOFFDATE"));
         }
 
-        // 48
         [Fact]
         public void StpEventsAndLogsPageByTheirCriteria()
         {
@@ -271,7 +268,6 @@ namespace Galvefen.Tests
             Assert.Equal("0000", EventServer.UpdateBatch(events.Body).Header.Code);
         }
 
-        // 49
         [Fact]
         public void ClientCarryForwardAndSettlementRunTheirProcedures()
         {
@@ -287,7 +283,6 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "0.1", "0.2" }, new[] { "T11_FUT", "T11_OPT" }.Select(p => Field(rates, "PRODUCT", p, "RATE")));
         }
 
-        // 50
         [Fact]
         public void NettingSchemasRoundTrip()
         {
@@ -308,7 +303,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_SET2" }, Mine(NettingSchemaSetServer.Select(), "SHORTNAME"));
         }
 
-        // 51, faults.md 24: both settlement reports call the same operation
+        // Both settlement reports call the same operation
         [Fact]
         public void LimitReportsReadTheirReassessments()
         {
@@ -327,7 +322,6 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "3" }, Column(ReportCollateralLimitService.GetCollateralLimitDetail1("T11_CP2"), "DEALID"));
         }
 
-        // 52
         [Fact]
         public void FuturesStatementsReadHeadersDataAndSums()
         {
@@ -346,7 +340,6 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_C1", "T11_C2" }, Mine(ReportFutures.MontlyStatementGetBalance("T11_C1", "2026-01"), "CLIENT"));
         }
 
-        // 53
         [Fact]
         public void SafeAndCustomerStatisticsReportsReadTheirRows()
         {
@@ -369,7 +362,6 @@ namespace Galvefen.Tests
             Assert.Equal(3, CustBrachReportService.GetCustSwapStatisticsByDate(new[] { "SWAP", "2026-01-05" }).Body.Count);
         }
 
-        // 54, faults.md 15
         [Fact]
         public void OtherReportsReadTheirRows()
         {
@@ -397,7 +389,6 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_DAILY" }, Column(produced, "IN0"));
         }
 
-        // 55
         [Fact]
         public void NewsBlotterJoinsCallerCriteriaWithUserFilter()
         {
@@ -417,7 +408,6 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T11_N2" }, Mine(NewsCaptureService.SelectNewsBlotter(Criteria(F("CATEGORY", "T11_MKT"))), "NEWSID"));
         }
 
-        // 56, faults.md 19 and 20
         [Fact]
         public void GroupLinkageMapsFillOnLookupMiss()
         {

@@ -31,7 +31,7 @@ using SystemParameters = Galvefen.Quariro.DataManager.StaticData.Parameters.Para
 
 namespace Galvefen.Tests
 {
-    /// <summary>Sign-in, session and administration jobs (jobs.md 1-12).</summary>
+    /// <summary>Sign-in, session and administration services.</summary>
     [Collection("session")]
     public class AdminTests
     {
@@ -68,7 +68,7 @@ namespace Galvefen.Tests
 
         #endregion
 
-        /// <summary>Job 1: sign-in refused, caches cleared first, LoginCheck, session calls, licence refused.</summary>
+        /// <summary>Sign-in refused, caches cleared first, LoginCheck, session calls, licence refused.</summary>
         [Fact]
         public void LoginServerSignsInChecksAndServesTheSession()
         {
@@ -115,7 +115,7 @@ namespace Galvefen.Tests
             Assert.Equal("licence refused", LoginServer.SaveLicense(new[] { "T7_KEY" }));
         }
 
-        /// <summary>Job 2: single sign-on answers a fresh GUID.</summary>
+        /// <summary>Single sign-on answers a fresh GUID.</summary>
         [Fact]
         public void RetSSOServerAnswersAGuid()
         {
@@ -125,7 +125,7 @@ namespace Galvefen.Tests
             Assert.NotEqual(first, RetSSOServer.SelectRetGUID("admin"));
         }
 
-        /// <summary>Job 3: local currency, trade date, maturity rate, mail and group through ICommon.</summary>
+        /// <summary>Local currency, trade date, maturity rate, mail and group through ICommon.</summary>
         [Fact]
         public void CommonServerAnswersCurrencyDateRateMailAndGroup()
         {
@@ -146,7 +146,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "Desk one", "Desk two" }, Mine(CommonServer.GetGALVEFENGroup(), "NAME"));
         }
 
-        /// <summary>Job 3: calendar rules (QLNet holidays; the runner's folder has no control/calendar.txt).</summary>
+        /// <summary>Calendar rules (QLNet holidays; the runner's folder has no control/calendar.txt).</summary>
         [Fact]
         public void CommonServerCalendarSkipsWeekendsAndHolidays()
         {
@@ -176,7 +176,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "20241227", "20250103" }, batch.Data);
         }
 
-        /// <summary>Job 4: named tasks with &lt;Body&gt;&lt;TABLE&gt; parameters, every key registered, PTrade monitor.</summary>
+        /// <summary>Named tasks with &lt;Body&gt;&lt;TABLE&gt; parameters, every key registered, PTrade monitor.</summary>
         [Fact]
         public void BaseCommonServiceRunsNamedTasks()
         {
@@ -200,7 +200,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "OK", "FAILED" }, Mine(PTradeService.Select("ignored"), "STATUS"));
         }
 
-        /// <summary>Job 5: choice lists by one name or a comma list; reference tables by type.</summary>
+        /// <summary>Choice lists by one name or a comma list; reference tables by type.</summary>
         [Fact]
         public void PickListsComeByNameAndType()
         {
@@ -212,7 +212,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "T7_A1", "T7_A3" }, Column(ADBTableServer.SelectByType("T7_SETTLE"), "SHORTNAME"));
         }
 
-        /// <summary>Job 6: parameters (admin CRUD and the 2.0 calls) and global set-up.</summary>
+        /// <summary>Parameters (admin CRUD and the 2.0 calls) and global set-up.</summary>
         [Fact]
         public void ParametersAndSetupAreKept()
         {
@@ -235,7 +235,7 @@ namespace Galvefen.Tests
             Server("delete", "Setup", "T7_SETUP");
         }
 
-        /// <summary>Job 7: component states and logs, commands with and without parameters.</summary>
+        /// <summary>Component states and logs, commands with and without parameters.</summary>
         [Fact]
         public void ServiceFlowShowsComponentsAndTakesCommands()
         {
@@ -247,7 +247,7 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(ServiceFlowServer.SendCommandParams("T7_PRICER", "LEVEL", "3")));
         }
 
-        /// <summary>Job 8: audit messages by a Condition.</summary>
+        /// <summary>Audit messages by a Condition.</summary>
         [Fact]
         public void AuditServerFindsMessagesByCondition()
         {
@@ -257,7 +257,7 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "INSERT", "DELETE" }, Mine(AuditServer.GetAuditMsg(MsgHelper.Serializer(condition)), "ACTION"));
         }
 
-        /// <summary>Job 9: users, user links (GetSubGALVEFENUser), external applications.</summary>
+        /// <summary>Users, user links (GetSubGALVEFENUser), external applications.</summary>
         [Fact]
         public void UsersLinksAndExternalApplicationsAreKept()
         {
@@ -282,7 +282,7 @@ namespace Galvefen.Tests
             GALVEFENUserLinkServer.Delete(Rows("GalvefenUserLink", "SHORTNAME=T7_C2"));
         }
 
-        /// <summary>Job 10: roles, user roles, profiles, modules and role-module rights.</summary>
+        /// <summary>Roles, user roles, profiles, modules and role-module rights.</summary>
         [Fact]
         public void RolesProfilesModulesAndRightsAreKept()
         {
@@ -316,7 +316,7 @@ namespace Galvefen.Tests
             Assert.Contains("Blotter.Filter", Column(RoleModulesActionsConditionServer.Select(), "MODULEACTIONSHORTNAME"));
         }
 
-        /// <summary>Job 11: typed reports (GetResultMSG&lt;T&gt;) over roles and role modules; user and role look-ups.</summary>
+        /// <summary>Typed reports (GetResultMSG&lt;T&gt;) over roles and role modules; user and role look-ups.</summary>
         [Fact]
         public void RightsReportsAreTyped()
         {
@@ -339,7 +339,7 @@ namespace Galvefen.Tests
             Assert.Equal("0000", Code(RightsManagerServer.GetRole()));
         }
 
-        /// <summary>Job 12: locations (the LOCATION cache follows) and their external applications.</summary>
+        /// <summary>Locations (the LOCATION cache follows) and their external applications.</summary>
         [Fact]
         public void LocationsAndTheirApplicationsAreKept()
         {

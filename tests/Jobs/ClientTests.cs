@@ -23,7 +23,7 @@ using static Galvefen.Tests.Feed;
 namespace Galvefen.Tests
 {
     /// <summary>
-    /// Issue 12: the static-data caches following server changes, user data filters, the short/full-name
+    /// The static-data caches following server changes, user data filters, the short/full-name
     /// tables, authorisation, load handlers and the XML escaping helper.
     /// </summary>
     [Collection("session")]

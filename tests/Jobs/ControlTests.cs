@@ -16,7 +16,7 @@ using Xunit;
 namespace Galvefen.Tests
 {
     /// <summary>
-    /// Issue 12: the input controls, created as the example host creates them (shown in a window under Xvfb),
+    /// The input controls, created as the example host creates them (shown in a window under Xvfb),
     /// filled from the loaded caches, and read back.
     /// </summary>
     [Collection("session")]

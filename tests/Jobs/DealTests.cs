@@ -37,7 +37,7 @@ using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
-    /// <summary>Market data and deals (jobs.md 25-36), each job run as its caller calls it.</summary>
+    /// <summary>Market data and deals, each service called as its caller calls it.</summary>
     [Collection("session")]
     public class DealTests
     {

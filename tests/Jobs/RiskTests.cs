@@ -27,7 +27,7 @@ using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
-    /// <summary>Jobs 37-45: positions, risk limits, collateral, cash flow, futures/options, revaluation.</summary>
+    /// <summary>Positions, risk limits, collateral, cash flow, futures/options, revaluation.</summary>
     [Collection("session")]
     public class RiskTests
     {

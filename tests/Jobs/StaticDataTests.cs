@@ -51,7 +51,7 @@ using static Galvefen.Tests.Feed;
 
 namespace Galvefen.Tests
 {
-    /// <summary>Static data jobs (jobs.md 13-24), each run from the start against the back-end stand-in.</summary>
+    /// <summary>Static data services, each run from the start against the back-end stand-in.</summary>
     [Collection("session")]
     public class StaticDataTests
     {
@@ -228,7 +228,7 @@ namespace Galvefen.Tests
 
         #endregion
 
-        // 13. Currencies
+        // Currencies
         [Fact]
         public void CurrenciesRoundTripAndReachTheCurrencyCache()
         {
@@ -258,7 +258,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 14. Currency pairs: the pair services
+        // Currency pairs: the pair services
         [Fact]
         public void PairServicesListFindAndUpdatePairs()
         {
@@ -283,7 +283,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 14. Currency pairs: display rules read from the PAIR cache
+        // Currency pairs: display rules read from the PAIR cache
         [Fact]
         public void PairDisplayRulesFollowEachPairsSettings()
         {
@@ -318,7 +318,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 15. Instruments and instrument types
+        // Instruments and instrument types
         [Fact]
         public void InstrumentsTypesAndLinksRoundTrip()
         {
@@ -372,7 +372,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 16. Customers, counterparties, SSIs
+        // Customers, counterparties, SSIs
         [Fact]
         public void CustomersSsisAndTypedLookupsRoundTrip()
         {
@@ -415,7 +415,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 16. Customers: the location is appended to a lone argument; SSI lookups are padded or cut to three
+        // Customers: the location is appended to a lone argument; SSI lookups are padded or cut to three
         [Fact]
         public void CustomerCallsAddTheLocationAndShapeSsiLookups()
         {
@@ -440,7 +440,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 17. Clearing clients, fees, brokers
+        // Clearing clients, fees, brokers
         [Fact]
         public void ClientsFeesAndBrokersRoundTrip()
         {
@@ -488,7 +488,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 17. The clients reply cache: a good reply is reused for 15 minutes from its fetch, a failed one never
+        // The clients reply cache: a good reply is reused for 15 minutes from its fetch, a failed one never
         [Fact]
         public void ClientsCacheReusesAGoodReplyForFifteenMinutesFromItsFetch()
         {
@@ -530,7 +530,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 18. Book structure and folders
+        // Book structure and folders
         [Fact]
         public void FoldersGroupsAndBookStructureRoundTrip()
         {
@@ -577,7 +577,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 19. Markets and exchange contracts
+        // Markets and exchange contracts
         [Fact]
         public void MarketsFuturesAndOptionsRoundTrip()
         {
@@ -620,7 +620,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 20. Bonds
+        // Bonds
         [Fact]
         public void BondsAndTheirAlternativeIdsRoundTrip()
         {
@@ -658,7 +658,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 21. Tenors and bands
+        // Tenors and bands
         [Fact]
         public void MaturityClassesTimeBandsAndAmountBandsRoundTrip()
         {
@@ -697,7 +697,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 22. Products and menus
+        // Products and menus
         [Fact]
         public void ProductsAndTheirMenusRoundTrip()
         {
@@ -728,7 +728,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 23. Yield curves and floating-rate definitions (typed)
+        // Yield curves and floating-rate definitions (typed)
         [Fact]
         public void YieldCurvesAndFloatingRatesRoundTripAsModels()
         {
@@ -781,7 +781,7 @@ namespace Galvefen.Tests
             }
         }
 
-        // 24. Account charts and account mappings (typed, Condition JSON)
+        // Account charts and account mappings (typed, Condition JSON)
         [Fact]
         public void AccountChartsTypesAndMappingsRoundTripAsModels()
         {
