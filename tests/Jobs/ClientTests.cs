@@ -50,21 +50,21 @@ namespace Galvefen.Tests
         {
             // INSERT: two currencies in one call reach the cache, the name with XML specials intact.
             Assert.Equal("0000", Code(CurrencyServer.Insert("<dataroot>"
-                + "<Currency><SHORTNAME>T12_AAA</SHORTNAME><NAME>T12 A &amp; &lt;B&gt;</NAME><LOCATION>HQ</LOCATION></Currency>"
-                + "<Currency><SHORTNAME>T12_BBB</SHORTNAME><NAME>T12 B</NAME><LOCATION>HQ</LOCATION></Currency></dataroot>")));
-            Assert.True(Session.WaitFor(() => Cached(CacheTables.CURRENCY).Contains("T12_AAA") && Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
-            Assert.Equal("T12 A & <B>", CachedField(CacheTables.CURRENCY, "T12_AAA", "NAME"));
+                + "<Currency><SHORTNAME>CLI_AAA</SHORTNAME><NAME>CLI A &amp; &lt;B&gt;</NAME><LOCATION>HQ</LOCATION></Currency>"
+                + "<Currency><SHORTNAME>CLI_BBB</SHORTNAME><NAME>CLI B</NAME><LOCATION>HQ</LOCATION></Currency></dataroot>")));
+            Assert.True(Session.WaitFor(() => Cached(CacheTables.CURRENCY).Contains("CLI_AAA") && Cached(CacheTables.CURRENCY).Contains("CLI_BBB")));
+            Assert.Equal("CLI A & <B>", CachedField(CacheTables.CURRENCY, "CLI_AAA", "NAME"));
 
             // UPDATE replaces the cached row.
-            CurrencyServer.Update("<dataroot><Currency><SHORTNAME>T12_AAA</SHORTNAME><NAME>T12 A2</NAME></Currency></dataroot>");
-            Assert.True(Session.WaitFor(() => CachedField(CacheTables.CURRENCY, "T12_AAA", "NAME") == "T12 A2"));
+            CurrencyServer.Update("<dataroot><Currency><SHORTNAME>CLI_AAA</SHORTNAME><NAME>CLI A2</NAME></Currency></dataroot>");
+            Assert.True(Session.WaitFor(() => CachedField(CacheTables.CURRENCY, "CLI_AAA", "NAME") == "CLI A2"));
 
             // DELETE removes one row and leaves the other.
-            CurrencyServer.Delete("T12_BBB");
-            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("T12_BBB")));
-            Assert.Contains("T12_AAA", Cached(CacheTables.CURRENCY));
-            CurrencyServer.Delete("T12_AAA");
-            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("T12_AAA")));
+            CurrencyServer.Delete("CLI_BBB");
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("CLI_BBB")));
+            Assert.Contains("CLI_AAA", Cached(CacheTables.CURRENCY));
+            CurrencyServer.Delete("CLI_AAA");
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CURRENCY).Contains("CLI_AAA")));
 
             // A pair is only updated: a disabled pair leaves the cache, an enabled one comes back with its new rate.
             string spot = CachedField(CacheTables.PAIR, "EURUSD", "SPOTRATE");
@@ -75,10 +75,10 @@ namespace Galvefen.Tests
             Assert.Equal("EUR/USD", CachedField(CacheTables.PAIR, "EURUSD", "NAME"));
 
             // A customer deleted by its short name alone (CustomerServer adds the location).
-            CustomerServer.Insert("<dataroot><Customer><SHORTNAME>T12_CPTY</SHORTNAME><NAME>T12 Cpty</NAME><LOCATION>HQ</LOCATION></Customer></dataroot>");
-            Assert.True(Session.WaitFor(() => Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
-            Assert.Equal("0000", Code(CustomerServer.Delete("T12_CPTY")));
-            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CUSTOMER).Contains("T12_CPTY")));
+            CustomerServer.Insert("<dataroot><Customer><SHORTNAME>CLI_CPTY</SHORTNAME><NAME>CLI Cpty</NAME><LOCATION>HQ</LOCATION></Customer></dataroot>");
+            Assert.True(Session.WaitFor(() => Cached(CacheTables.CUSTOMER).Contains("CLI_CPTY")));
+            Assert.Equal("0000", Code(CustomerServer.Delete("CLI_CPTY")));
+            Assert.True(Session.WaitFor(() => !Cached(CacheTables.CUSTOMER).Contains("CLI_CPTY")));
         }
 
         [Fact]
@@ -88,23 +88,23 @@ namespace Galvefen.Tests
             LocalEnv.UserInfo.IsBranch = "Y";
             try
             {
-                // Notices are handled in order: once T12_IN is cached, T12_OUT's notice has been seen.
-                FolderServer.Insert("<dataroot><Folder><SHORTNAME>T12_OUT</SHORTNAME><NAME>T12 out</NAME><PORTFOLIOSSHORTNAME>T12_ELSEWHERE</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
-                FolderServer.Insert("<dataroot><Folder><SHORTNAME>T12_IN</SHORTNAME><NAME>T12 in</NAME><PORTFOLIOSSHORTNAME>TRADING</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
-                Assert.True(Session.WaitFor(() => Cached(CacheTables.FOLDER).Contains("T12_IN")));
-                Assert.DoesNotContain("T12_OUT", Cached(CacheTables.FOLDER));
+                // Notices are handled in order: once CLI_IN is cached, CLI_OUT's notice has been seen.
+                FolderServer.Insert("<dataroot><Folder><SHORTNAME>CLI_OUT</SHORTNAME><NAME>CLI out</NAME><PORTFOLIOSSHORTNAME>CLI_ELSEWHERE</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
+                FolderServer.Insert("<dataroot><Folder><SHORTNAME>CLI_IN</SHORTNAME><NAME>CLI in</NAME><PORTFOLIOSSHORTNAME>TRADING</PORTFOLIOSSHORTNAME><LOCATION>HQ</LOCATION></Folder></dataroot>");
+                Assert.True(Session.WaitFor(() => Cached(CacheTables.FOLDER).Contains("CLI_IN")));
+                Assert.DoesNotContain("CLI_OUT", Cached(CacheTables.FOLDER));
 
                 // A head-office user takes every folder.
                 LocalEnv.UserInfo.IsBranch = "N";
-                FolderServer.Update("<dataroot><Folder><SHORTNAME>T12_OUT</SHORTNAME><NAME>T12 out 2</NAME></Folder></dataroot>");
-                Assert.True(Session.WaitFor(() => CachedField(CacheTables.FOLDER, "T12_OUT", "NAME") == "T12 out 2"));
+                FolderServer.Update("<dataroot><Folder><SHORTNAME>CLI_OUT</SHORTNAME><NAME>CLI out 2</NAME></Folder></dataroot>");
+                Assert.True(Session.WaitFor(() => CachedField(CacheTables.FOLDER, "CLI_OUT", "NAME") == "CLI out 2"));
             }
             finally
             {
                 LocalEnv.UserInfo.IsBranch = isBranch;
-                FolderServer.Delete("T12_OUT");
-                FolderServer.Delete("T12_IN");
-                Session.WaitFor(() => !Cached(CacheTables.FOLDER).Contains("T12_OUT") && !Cached(CacheTables.FOLDER).Contains("T12_IN"));
+                FolderServer.Delete("CLI_OUT");
+                FolderServer.Delete("CLI_IN");
+                Session.WaitFor(() => !Cached(CacheTables.FOLDER).Contains("CLI_OUT") && !Cached(CacheTables.FOLDER).Contains("CLI_IN"));
             }
         }
 
@@ -117,9 +117,9 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "FXDESK", "MMDESK" }, filters.GetFilterValues("HQ", "admin", KeyType.FOLDER));
             Assert.Empty(filters.GetFilterValues("HQ", "admin", KeyType.ROLE));
             // Another user falls back to G_HQ: its counterparty group expands through CPTYGROUPCPTY, and it has no folder filter.
-            Assert.Equal(new[] { "BANKA" }, filters.GetFilterValues("HQ", "T12_user", KeyType.CPTY));
-            Assert.Empty(filters.GetFilterValues("HQ", "T12_user", KeyType.FOLDER));
-            Assert.Empty(filters.GetFilterValues("T12_LOC", "admin", KeyType.CPTY));
+            Assert.Equal(new[] { "BANKA" }, filters.GetFilterValues("HQ", "CLI_user", KeyType.CPTY));
+            Assert.Empty(filters.GetFilterValues("HQ", "CLI_user", KeyType.FOLDER));
+            Assert.Empty(filters.GetFilterValues("CLI_LOC", "admin", KeyType.CPTY));
         }
 
         [Fact]
@@ -135,18 +135,18 @@ namespace Galvefen.Tests
             Assert.Null(DataHelper.InitDataHelper(DataType.Station));
 
             // A type served by its *Server, not by the caches.
-            BrokersServer.Insert("<dataroot><Brokers><SHORTNAME>T12_BRK1</SHORTNAME><NAME>T12 Broker 1</NAME></Brokers>"
-                + "<Brokers><SHORTNAME>T12_BRK2</SHORTNAME><NAME>T12 Broker 2</NAME></Brokers></dataroot>");
+            BrokersServer.Insert("<dataroot><Brokers><SHORTNAME>CLI_BRK1</SHORTNAME><NAME>CLI Broker 1</NAME></Brokers>"
+                + "<Brokers><SHORTNAME>CLI_BRK2</SHORTNAME><NAME>CLI Broker 2</NAME></Brokers></dataroot>");
             try
             {
                 DataTable brokers = DataHelper.InitDataHelper(DataType.BROKERS_SERVER);
-                Assert.Equal("T12 Broker 1", brokers.Rows.Find("T12_BRK1")["Full Name"]);
-                Assert.Equal("T12 Broker 2", brokers.Rows.Find("T12_BRK2")["Full Name"]);
+                Assert.Equal("CLI Broker 1", brokers.Rows.Find("CLI_BRK1")["Full Name"]);
+                Assert.Equal("CLI Broker 2", brokers.Rows.Find("CLI_BRK2")["Full Name"]);
             }
             finally
             {
-                BrokersServer.Delete("T12_BRK1");
-                BrokersServer.Delete("T12_BRK2");
+                BrokersServer.Delete("CLI_BRK1");
+                BrokersServer.Delete("CLI_BRK2");
             }
         }
 
@@ -156,8 +156,8 @@ namespace Galvefen.Tests
             AuthoriseChecker checker = new AuthoriseChecker("DealCapture");
             Assert.True(checker.IsActionAuthorised("Verify"));
             Assert.Equal("Enabled", checker.GetActionState("Verify"));
-            Assert.False(checker.IsActionAuthorised("T12_Cancel"));
-            Assert.Null(checker.GetActionState("T12_Cancel"));
+            Assert.False(checker.IsActionAuthorised("CLI_Cancel"));
+            Assert.Null(checker.GetActionState("CLI_Cancel"));
             Assert.False(new AuthoriseChecker("NewsBlotter").IsActionAuthorised("Verify"));
 
             // The pre-condition of Verify asks for folder FXDESK in the deal at the path.
@@ -181,17 +181,17 @@ namespace Galvefen.Tests
         public void LoadManagerCallsTheHandlersOnStartAndStop()
         {
             List<string> log = new List<string>();
-            Recorder first = new Recorder { Name = "T12_A", Log = log };
-            Recorder second = new Recorder { Name = "T12_B", Log = log };
+            Recorder first = new Recorder { Name = "CLI_A", Log = log };
+            Recorder second = new Recorder { Name = "CLI_B", Log = log };
             LoadManager.Instance.Register(first);
             LoadManager.Instance.Register(second);
             try
             {
                 LoadManager.Instance.Start();
-                Assert.Equal(new[] { "T12_A.Login", "T12_B.Login" }, log);
+                Assert.Equal(new[] { "CLI_A.Login", "CLI_B.Login" }, log);
                 log.Clear();
                 LoadManager.Instance.Stop();
-                Assert.Equal(new[] { "T12_A.Logout", "T12_B.Logout" }, log);
+                Assert.Equal(new[] { "CLI_A.Logout", "CLI_B.Logout" }, log);
             }
             finally
             {

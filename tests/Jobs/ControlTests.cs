@@ -68,12 +68,12 @@ namespace Galvefen.Tests
                 Assert.Equal("USD/JPY", pair.FullName);
 
                 // A short name not in the list clears the full name, unless free text is allowed.
-                pair.ShortName = "T12_XXX";
+                pair.ShortName = "CLI_XXX";
                 Assert.Equal("", pair.FullName);
                 pair.CanInputEverString = true;
-                pair.ShortName = "T12_FREE";
-                Assert.Equal("T12_FREE", pair.FullName);
-                Assert.Equal("T12_FREE", pair.ShortName_Drop.NowRow[1]);
+                pair.ShortName = "CLI_FREE";
+                Assert.Equal("CLI_FREE", pair.FullName);
+                Assert.Equal("CLI_FREE", pair.ShortName_Drop.NowRow[1]);
 
                 customer.ShortName = "CORPB";
                 Assert.Equal("Corporate B", customer.FullName);
@@ -96,7 +96,7 @@ namespace Galvefen.Tests
                 Assert.Equal("V", status.EditValue);
                 status.SelectedIndex = 0;
                 Assert.Equal("N", status.EditValue);
-                status.EditValue = "T12_NONE";
+                status.EditValue = "CLI_NONE";
                 Assert.Null(status.EditValue);
 
                 // Enter moves on to the next control as Tab does.
@@ -185,7 +185,7 @@ namespace Galvefen.Tests
                 Assert.Equal("BANKA", parties.GetControlFromPosition(1, 0).Text);
                 Assert.Equal("FXDESK", parties.GetControlFromPosition(1, 1).Text);
 
-                helper.Key = "T12_NONE";
+                helper.Key = "CLI_NONE";
                 Assert.Equal(0, helper.GetPanelObject().Controls.Count);
             }
         }
