@@ -120,8 +120,7 @@ namespace Galvefen.Tests
         public void RetSSOServerAnswersAGuid()
         {
             string first = RetSSOServer.SelectRetGUID("admin");
-            Guid guid;
-            Assert.True(Guid.TryParse(first, out guid));
+            Assert.True(Guid.TryParse(first, out _));
             Assert.NotEqual(first, RetSSOServer.SelectRetGUID("admin"));
         }
 

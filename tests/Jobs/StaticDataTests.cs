@@ -55,11 +55,8 @@ namespace Galvefen.Tests
     [Collection("session")]
     public class StaticDataTests
     {
-        private readonly Session _session;
-
         public StaticDataTests(Session session)
         {
-            _session = session;
         }
 
         #region helpers
