@@ -920,7 +920,7 @@ namespace Galvefen.Model
                 /// The field key for the repeating target-party group is cached once per instance,
                 /// so the getter and setter of NoTargetPartyIDs always use the same key.
                 /// </summary>
-                private readonly string ids = MessageDictionary.Fields.NoTargetPartyIDs;
+                private readonly string GROUP_NoTargetPartyIDs = MessageDictionary.Fields.NoTargetPartyIDs;
 
                 /// <summary>
                 /// The getter uses "as", so it returns null when the field is absent or holds a
@@ -928,7 +928,7 @@ namespace Galvefen.Model
                 /// for null before iterating. The setter stores the list passed in, and Get later
                 /// hands back that same list when it is stored unchanged.
                 /// </summary>
-                public List<innerMod> NoTargetPartyIDs { get { return Get(ids) as List<innerMod>; } set { Put(ids, value); } }
+                public List<innerMod> NoTargetPartyIDs { get { return Get(GROUP_NoTargetPartyIDs) as List<innerMod>; } set { Put(GROUP_NoTargetPartyIDs, value); } }
 
                 public string Text { get { return DataTypeConverter.ToString(Get(MessageDictionary.Fields.Text)); } set { Put(MessageDictionary.Fields.Text, value); } }
 

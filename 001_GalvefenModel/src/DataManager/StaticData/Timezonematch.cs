@@ -84,12 +84,10 @@ namespace Galvefen.Model.DataManager.StaticData
         /// </summary>
         public int CompareTo(object obj)
         {
-            Timezonematch Bank = obj as Timezonematch;
-            int result = 0;
-            if (Bank == null)
+            Timezonematch other = obj as Timezonematch;
+            if (other == null)
             { return -1; }
-            result = Id.CompareTo(Bank.Id);
-            return result;
+            return Id.CompareTo(other.Id);
         }
     }
 }
