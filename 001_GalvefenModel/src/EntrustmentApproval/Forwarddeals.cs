@@ -2229,11 +2229,9 @@ namespace Galvefen.Model.EntrustmentApproval
 					matchAmount = 0;
 				}
 				decimal? result = null;
-				decimal? dealAmount_i = dealAmount;
-				decimal? matchAmount_i = matchAmount;
 				// Subtraction of two nullable values: the result is null if either side is null.
 				// After the defaulting above, only the dealt side can still be null here.
-				result = (dealAmount_i.HasValue &&matchAmount_i.HasValue) ? new decimal?(dealAmount_i.GetValueOrDefault() - matchAmount_i.GetValueOrDefault() ) : null;
+				result = (dealAmount.HasValue &&matchAmount.HasValue) ? new decimal?(dealAmount.GetValueOrDefault() - matchAmount.GetValueOrDefault() ) : null;
 				return result;
 			}
 			// The assigned value is stored in a field that the getter never reads. Setting this
@@ -2255,15 +2253,13 @@ namespace Galvefen.Model.EntrustmentApproval
 			get
 			{
 				decimal? result = 0;
-				decimal? mcamount = 0;
 				// Comparing a nullable value with a constant is false when the value is null. So
 				// only a stored value that is present and negative enters this branch.
 				if (_mcamount < 0)
 				{
-					mcamount = _mcamount;
 					// The value is non-null inside this branch, so the conditional always takes
 					// the negation path.
-					result = (mcamount.HasValue) ? new decimal?(-mcamount.GetValueOrDefault() ) : null;
+					result = (_mcamount.HasValue) ? new decimal?(-_mcamount.GetValueOrDefault() ) : null;
 				}
 				else
 				{

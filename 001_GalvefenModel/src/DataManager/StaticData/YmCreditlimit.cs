@@ -127,12 +127,12 @@ namespace Galvefen.Model.DataManager.StaticData
         /// HoldLimit starts at 0 rather than null, unlike the other nullable amounts. The setter
         /// still accepts null, so readers cannot rely on it holding a value.
         /// </summary>
-        private Nullable<decimal> _holdLimit = (Nullable<decimal>)0;
+        private Nullable<decimal> _holdLimit = 0M;
         /// <summary>
         /// NettingFactor starts at 1 rather than null. Like HoldLimit, it can be set to null, so
         /// the start value only holds for instances made with the constructor and left unchanged.
         /// </summary>
-        private Nullable<decimal> _nettingFactor = (Nullable<decimal>)1;
+        private Nullable<decimal> _nettingFactor = 1M;
         /// <summary>
         /// IsSingleMode is a nullable decimal while the neighbouring Is flags are strings, so
         /// checks on it compare numbers, not text.

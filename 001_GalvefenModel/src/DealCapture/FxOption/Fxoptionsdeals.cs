@@ -196,10 +196,8 @@ namespace Galvefen.Model.DealCapture.FxOption
         {
             // Both amounts start at a real zero, not null, so HasValue is true on a new deal,
             // unlike every other nullable decimal in this class.
-            decimal num1 = 0M;
-            this.Amount1 = new decimal?(num1);
-            decimal num2 = 0M;
-            this.Amount2 = new decimal?(num2);
+            this.Amount1 = 0M;
+            this.Amount2 = 0M;
             this._fxoptionsdealsId = 0M;
             // Location starts as an empty string rather than null, so a new deal's Location can be
             // compared or concatenated without a null check. The setter still accepts null, which
