@@ -57,9 +57,9 @@ namespace Galvefen.Model.DX
         /// IsATMFwd, PremiumAdjusted and DeltaType have their own backing fields, separate from the
         /// lowercase group further down.
         /// </summary>
-        private string _IsATMFwd;//DY_508
-        private string _PremiumAdjusted;//DY_508
-        private string _DeltaType;//DY_508
+        private string _IsATMFwd;
+        private string _PremiumAdjusted;
+        private string _DeltaType;
 
 
         //Single deal Volatility
