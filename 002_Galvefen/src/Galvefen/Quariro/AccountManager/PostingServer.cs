@@ -25,7 +25,7 @@ namespace Galvefen.Quariro.AccountManager
         private static string[] asset = new string[] { "Asset", "资产" };
         private static string[] liability = new string[] { "Liability", "负债" };
         private static string[] equities = new string[] { "Owner's Equities", "权益" };
-        private static string[] cnmmon = new string[] { "Common", "共同" };
+        private static string[] common = new string[] { "Common", "共同" };
         private static string[] profitAndLoss = new string[] { "Profit And Loss", "损益" };
         private static string[] offBalanceSheet = new string[] { "Off Balance Sheet", "表外" };
         private static string[] memo = new string[] { "Memo", "备忘" };
@@ -75,7 +75,7 @@ namespace Galvefen.Quariro.AccountManager
                         cmp.GetField("ACCTTYPE").SetFieldValue(equities[i]);
                         break;
                     case "4":
-                        cmp.GetField("ACCTTYPE").SetFieldValue(cnmmon[i]);
+                        cmp.GetField("ACCTTYPE").SetFieldValue(common[i]);
                         break;
                     case "5":
                         cmp.GetField("ACCTTYPE").SetFieldValue(profitAndLoss[i]);

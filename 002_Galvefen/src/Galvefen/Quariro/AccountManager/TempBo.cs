@@ -71,27 +71,27 @@ namespace Galvefen.Quariro.AccountManager
             {
                 // Codes without a mapping are returned as stored, so null stays null and an
                 // unknown code such as "X" comes back unchanged.
-                string sBal = _Status;
+                string statusText = _Status;
 
                 // The null guard keeps ToUpper from throwing, and matching ignores case, so "o"
                 // also reads as "Open".
                 switch ((_Status ?? string.Empty).ToUpper())
                 {
                     case "O":
-                        sBal = "Open";
+                        statusText = "Open";
                         break;
                     case "V":
-                        sBal = "Verified";
+                        statusText = "Verified";
                         break;
                     case "D":
-                        sBal = "Delete";
+                        statusText = "Delete";
                         break;
                     case "P":
-                        sBal = "Posted";
+                        statusText = "Posted";
                         break;
                 }
 
-                return sBal;
+                return statusText;
             }
             // Only the getter translates, so copying Status from one instance to another stores
             // the word, not the letter.

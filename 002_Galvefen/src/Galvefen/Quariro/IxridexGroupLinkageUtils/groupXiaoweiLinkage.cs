@@ -315,9 +315,9 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                             }
                             else
                             {
-                                List<string> symbolList = new List<string>();
-                                symbolList.Add(dm.AtsgroupShortname.Trim());
-                                _pairBelongto.Add(dm.Symbol.Trim(), symbolList);
+                                List<string> ownerList = new List<string>();
+                                ownerList.Add(dm.AtsgroupShortname.Trim());
+                                _pairBelongto.Add(dm.Symbol.Trim(), ownerList);
                             }
                         }
                         else if (listIndlegal.Contains(dm.AtsgroupShortname))
@@ -332,9 +332,9 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                             }
                             else
                             {
-                                List<string> symbolList = new List<string>();
-                                symbolList.Add(dm.AtsgroupShortname.Trim());
-                                _pairBelongtoIndlegal.Add(dm.Symbol.Trim(), symbolList);
+                                List<string> ownerList = new List<string>();
+                                ownerList.Add(dm.AtsgroupShortname.Trim());
+                                _pairBelongtoIndlegal.Add(dm.Symbol.Trim(), ownerList);
                             }
                         }
                     }

@@ -46,15 +46,15 @@ namespace Galvefen.Quariro.RiskManager.CreditLimit
         {
             // Serialization happens on the client, so the Condition must be serializable by
             // MsgHelper.
-            string args = MsgHelper.Serializer(queryCondition);
-            string[] Args = new string[] { args };
+            string condStr = MsgHelper.Serializer(queryCondition);
+            string[] args = new string[] { condStr };
             string uri = "/galvefen/services/ICreditLimit?wsdl";
             string serviceName = "ICreditLimitService";
             string methodName = "selectCondition";
             // The result is typed as a list of YmCreditlimit. This call uses the GetResultMSG
             // overload without the boolean flag.
             GalvefenMsg<List<YmCreditlimit>> result = ServersHelper.GetResultMSG<List<YmCreditlimit>>(uri,
-                    serviceName, methodName,  Args);
+                    serviceName, methodName,  args);
             return result;
         }
 

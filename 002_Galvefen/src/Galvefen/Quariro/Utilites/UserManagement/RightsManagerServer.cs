@@ -35,12 +35,12 @@ namespace Galvefen.Quariro.Utilites.UserManagement
         {
             // This is kept null on purpose, so the call goes out with no argument array. That
             // differs from the one-null-element array used by the other calls.
-            string[] device = null;
+            string[] args = null;
             string _PortUrl = "/galvefen/services/IATSGroup?wsdl";
             string _GalvefenFactoryName = "IATSGroupService";
             string _MethodName = "select";
 
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, device);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
         /// <summary>

@@ -29,12 +29,12 @@ namespace Galvefen.Quariro.Utilites.UserManagement
         /// </summary>
         public static GALVEFENFeedMessage GetAllGroupByLocation()
         {
-            string[] device = null;
+            string[] args = null;
             string _PortUrl = "/galvefen/services/IATSGroup?wsdl";
             string _GalvefenFactoryName = "IATSGroupService";
             string _MethodName = "select";
 
-            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, device);
+            return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_PortUrl, _GalvefenFactoryName, _MethodName, true, args);
         }
 
         /// <summary>

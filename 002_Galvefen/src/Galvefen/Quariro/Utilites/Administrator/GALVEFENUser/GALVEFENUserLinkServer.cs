@@ -41,15 +41,15 @@ namespace Galvefen.Quariro.Utilites.Administrator.GALVEFENUser
                     // one entry.
                     while (message.NextComponent() != null)
                     {
-                        IField fieldMarketPair;
-                        while ((fieldMarketPair = message.Next()) != null)
+                        IField field;
+                        while ((field = message.Next()) != null)
                         {
-                            switch (fieldMarketPair.GetFieldName())
+                            switch (field.GetFieldName())
                             {
                                 // Only SHORTNAME fields are collected. All other fields are
                                 // skipped, and duplicates are kept.
                                 case "SHORTNAME":
-                                    userList.Add( fieldMarketPair.GetFieldValue());
+                                    userList.Add( field.GetFieldValue());
                                     break;
                                 default:
                                     break;

@@ -234,13 +234,13 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
 
                                 // Location "1,2" puts the label at column 2 and the editor at
                                 // column 3, both in row 2.
-                                Location SpanValue = Splite(cObject.Location);
+                                Location controlLocation = Splite(cObject.Location);
                                 // Value names a child element under Line in the row XML, and the
                                 // editor shows that element's inner text.
                                 txtValue.Text = doc.GetNodeInnerText("./Line/" + cObject.Value.Trim());
 
-                                tempPanel.Controls.Add(lbText, SpanValue.x * 2, SpanValue.y);
-                                tempPanel.Controls.Add(txtValue, SpanValue.x * 2 + 1, SpanValue.y);
+                                tempPanel.Controls.Add(lbText, controlLocation.x * 2, controlLocation.y);
+                                tempPanel.Controls.Add(txtValue, controlLocation.x * 2 + 1, controlLocation.y);
 
                                 break;
                         }

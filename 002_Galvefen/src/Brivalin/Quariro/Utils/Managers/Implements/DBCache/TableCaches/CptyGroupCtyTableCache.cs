@@ -85,11 +85,11 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache.TableCaches
         public RecordOption GetFristDataRowOption(System.Data.DataTable table)
         {
             string action = "";
-            string value = "AUDIT_ACTION".Replace("_", "");
+            string key = "AUDIT_ACTION".Replace("_", "");
             System.Data.DataRow r = table.Rows[0];
             // The AUDITACTION field must be present. A missing or non-string value gives null, and
             // Equals then throws.
-            action = r[value] as string;
+            action = r[key] as string;
 
             if (action.Equals("INSERT"))
             {
