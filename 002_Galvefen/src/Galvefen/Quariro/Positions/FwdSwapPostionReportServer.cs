@@ -13,13 +13,13 @@ namespace Galvefen.Quariro.Positions
         /// <returns></returns>
         public static GALVEFENFeedMessage GetSpotFwdSwap(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The path segment begins in lower case, fwdSwapPostionReportService, while the class
             // name begins with "I"; both must stay as the service defines them.
             string url = "/galvefen/services/fwdSwapPostionReportService?wsdl";
             string className = "IFwdSwapPostionReportService";
             string methodName = "getSpotFwdSwap";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
     }

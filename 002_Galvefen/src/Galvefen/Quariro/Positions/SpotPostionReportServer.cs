@@ -13,13 +13,13 @@ namespace Galvefen.Quariro.Positions
         /// <returns></returns>
         public static GALVEFENFeedMessage GetSpot(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // Like the forward swap report, the path is lower-case while the class name begins
             // with "I".
             string url = "/galvefen/services/spotPostionReportService?wsdl";
             string className = "ISpotPostionReportService";
             string methodName = "getSpot";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
     }

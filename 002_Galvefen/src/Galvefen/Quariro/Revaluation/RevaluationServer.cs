@@ -35,10 +35,10 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "selectRevaluationParams";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The args go to the remote operation as they were passed, so a null args array
             // reaches ServersHelper as null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -56,8 +56,8 @@ namespace Galvefen.Quariro.Revaluation
             var url = ServerUrl;
             var className = ClassName;
             var methodName = "loadPairsQuotes";
-            const bool isWebService = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -75,8 +75,8 @@ namespace Galvefen.Quariro.Revaluation
             // The operation is loadPairsQuotes2, not loadPairsQuotes, so this is a separate
             // service operation and not an overload with the same backend.
             var methodName = "loadPairsQuotes2";
-            const bool isWebService = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -90,8 +90,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "selectSpotQuotes";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -105,8 +105,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "updateSpotQuotes";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -120,8 +120,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "executeSpotRevaluation";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -137,8 +137,8 @@ namespace Galvefen.Quariro.Revaluation
             // The remote operation is named executeFixingRateRevaluation, which differs from this
             // method's name, so a search for the C# name will not find the server operation.
             var methodName = "executeFixingRateRevaluation";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         /// <summary>
@@ -151,8 +151,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "executeFxSwapRevaluation";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -165,8 +165,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "getFxSwapRevaluationReport";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -180,8 +180,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "getSpotRevaluationReport";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -199,8 +199,8 @@ namespace Galvefen.Quariro.Revaluation
             var url = ServerUrl;
             var className = ClassName;
             var methodName = "loadPoints";
-            const bool isWebService = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -216,8 +216,8 @@ namespace Galvefen.Quariro.Revaluation
             var url = ServerUrl;
             var className = ClassName;
             var methodName = "loadPointsByType";
-            const bool isWebService = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -231,8 +231,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "updateFxSwapRevalPoints";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -242,8 +242,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "selectFxSwapRevalPoints";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -254,8 +254,8 @@ namespace Galvefen.Quariro.Revaluation
             // Unlike most operations in this class, this one starts with an upper-case letter, and
             // the name must match the service exactly.
             var methodName = "GetFxSwapRevalPLHist";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -270,10 +270,10 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetLastDayRevalRate";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The caller's args are ignored and null is always sent, so any arguments passed to
             // this method have no effect on the query.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -286,9 +286,9 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetTodayRevalRate";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // Takes no arguments and always sends null as the parameter list.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -302,9 +302,9 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetLastYearEndRevalRate";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The caller's args are ignored here as well; the request always carries null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -318,9 +318,9 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetLastPosition";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The args parameter is accepted but never forwarded; the service gets null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -334,9 +334,9 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetLastDayRevalPoints";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // Null is always sent, whatever args the caller passes.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -349,8 +349,8 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetTodayRevalPoints";
-            const bool isWebService = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            const bool bUnZip = true;
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -364,9 +364,9 @@ namespace Galvefen.Quariro.Revaluation
             string url = ServerUrl;
             var className = ClassName;
             var methodName = "GetLastYearEndRevalPoints";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The args parameter is not used; the request always carries null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
     }

@@ -16,13 +16,13 @@ namespace Galvefen.Quariro.ReportManager.CustomerProfit
         /// <returns></returns>
         public static GALVEFENFeedMessage GetCustomerProfitContribution(string[] pars)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/IContributionService?wsdl";
             string className = "IContributionService";
             string methodName = "Select";
             // The pars pass straight through, so the caller supplies the date parameters in the
             // order the service expects.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }

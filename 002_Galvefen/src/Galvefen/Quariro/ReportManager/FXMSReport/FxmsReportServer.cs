@@ -23,10 +23,10 @@ namespace Galvefen.Quariro.ReportManager.FXMSReport
             _url = "galvefen/services/IFxmsReport?wsdl";
             _className = "IFxmsReportService";
             _methodName = "selectReport";
-            const bool isWebService = true;
+            const bool bUnZip = true;
             // The static fields were set just above, so this call always uses the IFxmsReport
             // values.
-            var result = ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, isWebService, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(_url, _className, _methodName, bUnZip, args);
             return result;
         }
     }

@@ -16,11 +16,11 @@ namespace Galvefen.Quariro.ReportManager.FeeList
         /// <returns></returns>
         public static GALVEFENFeedMessage GetFeeHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFeeListReport?wsdl";
             string className = "IFeeListReportService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -31,11 +31,11 @@ namespace Galvefen.Quariro.ReportManager.FeeList
         /// <returns></returns>
         public static GALVEFENFeedMessage GetFeeData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFeeListReport?wsdl";
             string className = "IFeeListReportService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion

@@ -17,13 +17,13 @@ namespace Galvefen.Quariro.ReportManager.ReportLimit
         /// <returns></returns>
         public static GALVEFENFeedMessage GetCreditLimit()
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/ILimitReassessment?wsdl";
             var className = "ILimitReassessmentService";
             // The remote names are spelled "Reassesment"; they must be kept exactly as the service
             // defines them.
             var methodName = "getCreditLimitReassesment";
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -33,11 +33,11 @@ namespace Galvefen.Quariro.ReportManager.ReportLimit
         /// <returns></returns>
         public static GALVEFENFeedMessage GetSettlementLimit()
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/ILimitReassessment?wsdl";
             var className = "ILimitReassessmentService";
             var methodName = "getSettlementLimitReassesment";
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 

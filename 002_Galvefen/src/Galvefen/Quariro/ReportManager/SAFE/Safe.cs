@@ -16,13 +16,13 @@ namespace Galvefen.Quariro.ReportManager.SAFE
         /// <returns></returns>
         public static GALVEFENFeedMessage Select(string[] pars)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // This path has a leading slash that the Report.cs paths lack; how it joins the base
             // address depends on ServersHelper.
             string url = "/galvefen/services/IBatchService?wsdl";
             string className = "IBatchServiceService";
             string methodName = "Select";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
 
@@ -36,11 +36,11 @@ namespace Galvefen.Quariro.ReportManager.SAFE
         public static GALVEFENFeedMessage Update(string[] pars)
         {
             // Per the doc comment, pars holds a single element, the batch number.
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/IBatchService?wsdl";
             string className = "IBatchServiceService";
             string methodName = "Update";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }
@@ -54,13 +54,13 @@ namespace Galvefen.Quariro.ReportManager.SAFE
         /// <returns></returns>
         public static GALVEFENFeedMessage GetFWDStatisticsByDate(string[] pars)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/IFWDStatisticsReport?wsdl";
             string className = "IFWDStatisticsReportServiceService";
             // The class name ends in "ServiceService"; it must match the generated service name
             // exactly.
             string methodName = "Select";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }
@@ -77,13 +77,13 @@ namespace Galvefen.Quariro.ReportManager.SAFE
         /// <returns></returns>
         public static GALVEFENFeedMessage GetFWDUndueStatisticsByDate(string[] pars)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // Like the forward statistics service, this exposes only the Select operation, with a
             // doubled "ServiceService" class name.
             string url = "/galvefen/services/IFWDUndueStatisticsReport?wsdl";
             string className = "IFWDUndueStatisticsReportServiceService";
             string methodName = "Select";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }
@@ -100,12 +100,12 @@ namespace Galvefen.Quariro.ReportManager.SAFE
         /// <returns></returns>
         public static GALVEFENFeedMessage GetPositionDailyByDate(string[] pars)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // Select is called with the date parameters in pars.
             string url = "/galvefen/services/IPositionDailyReport?wsdl";
             string className = "IPositionDailyReportService";
             string methodName = "Select";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }

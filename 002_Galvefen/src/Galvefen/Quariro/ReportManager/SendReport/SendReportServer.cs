@@ -15,13 +15,13 @@ namespace Galvefen.Quariro.ReportManager.SendReport
         /// <returns></returns>
         public static GALVEFENFeedMessage InvokeProduce(params string[] args)
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/ISendReport?wsdl";
             var className = "ISendReportService";
             var methodName = "InvokeProduce";
             // The args pass through unchanged, with no null handling, unlike the revaluation stubs
             // that default null to one empty string.
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
     }

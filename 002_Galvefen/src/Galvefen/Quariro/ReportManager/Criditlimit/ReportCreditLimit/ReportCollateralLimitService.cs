@@ -14,12 +14,12 @@ namespace Galvefen.Quariro.ReportManager.Criditlimit.ReportCreditLimit
         /// </summary>
         public static GALVEFENFeedMessage GetCollateralLimit(string counterParty)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/ICreditLimitReport?wsdl";
             string className = "ICreditLimitReportService";
             string methodName = "getCreditLimitByCpty";
             string[] pars = { counterParty };
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
 
@@ -28,12 +28,12 @@ namespace Galvefen.Quariro.ReportManager.Criditlimit.ReportCreditLimit
         /// </summary>
         public static GALVEFENFeedMessage GetCollateralLimitDetail(string counterParty)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/ICreditLimitReport?wsdl";
             string className = "ICreditLimitReportService";
             string methodName = "getCreditLimitDetailByCpty";
             string[] pars = { counterParty };
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
 
@@ -43,12 +43,12 @@ namespace Galvefen.Quariro.ReportManager.Criditlimit.ReportCreditLimit
         /// </summary>
         public static GALVEFENFeedMessage GetCollateralLimitDetail1(string counterParty)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "/galvefen/services/ICreditLimitReport?wsdl";
             string className = "ICreditLimitReportService";
             string methodName = "getCreditLimitDetailByCpty1";
             string[] pars = { counterParty };
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, pars);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, pars);
             return result;
         }
     }

@@ -17,13 +17,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage ClientFundsAccessGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IClientFundsAccessRP?wsdl";
             string className = "IClientFundsAccessRPService";
             string methodName = "getHeader";
             // Every stub in this class forwards args unchanged, so a null array reaches
             // ServersHelper as null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -34,11 +34,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage ClientFundsAccessGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IClientFundsAccessRP?wsdl";
             string className = "IClientFundsAccessRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -51,13 +51,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage BrokerFundsAccessGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The service is IBrokerFundAccessRP, singular Fund, while the client one is
             // IClientFundsAccessRP; the names are not symmetrical and must not be made to match.
             string url = "galvefen/services/IBrokerFundAccessRP?wsdl";
             string className = "IBrokerFundAccessRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -68,11 +68,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage BrokerFundsAccessGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IBrokerFundAccessRP?wsdl";
             string className = "IBrokerFundAccessRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -85,13 +85,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesHoldPosGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The hold-position service also serves the daily and monthly statement totals,
             // through getSumDataDaily and getSumDataMonthly further below.
             string url = "galvefen/services/IFuturesHoldPositionRP?wsdl";
             string className = "IFuturesHoldPositionRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -102,11 +102,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesHoldPosGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesHoldPositionRP?wsdl";
             string className = "IFuturesHoldPositionRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -117,13 +117,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsHoldPosGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The options report uses a separate service from the futures one, so header and data
             // must both come from IOptionsHoldPositionRP.
             string url = "galvefen/services/IOptionsHoldPositionRP?wsdl";
             string className = "IOptionsHoldPositionRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -134,11 +134,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsHoldPosGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsHoldPositionRP?wsdl";
             string className = "IOptionsHoldPositionRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -151,13 +151,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesClosePositionGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The close-position reports follow the same header and data pair, one service for
             // futures and one for options.
             string url = "galvefen/services/IFuturesClosePositionRP?wsdl";
             string className = "IFuturesClosePositionRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -168,11 +168,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesClosePositionGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesClosePositionRP?wsdl";
             string className = "IFuturesClosePositionRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -183,11 +183,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsClosePositionGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsClosePositionRP?wsdl";
             string className = "IOptionsClosePositionRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -198,11 +198,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsClosePositionGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsClosePositionRP?wsdl";
             string className = "IOptionsClosePositionRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -215,13 +215,13 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesDealsSearchGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // The deal-search services take the query filters as positional string args; the order
             // is whatever the service expects.
             string url = "galvefen/services/IFuturesDealSearchRP?wsdl";
             string className = "IFuturesDealSearchRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -232,11 +232,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesDealsSearchGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesDealSearchRP?wsdl";
             string className = "IFuturesDealSearchRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -249,11 +249,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsDealsSearchGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsDealSearchRP?wsdl";
             string className = "IOptionsDealSearchRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -264,11 +264,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsDealsSearchGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsDealSearchRP?wsdl";
             string className = "IOptionsDealSearchRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -282,12 +282,12 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesDealStatGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // Trade statistics use the same header and data pair as the other reports.
             string url = "galvefen/services/IFuturesDealStatRP?wsdl";
             string className = "IFuturesDealStatRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -298,11 +298,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage FuturesDealStatGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesDealStatRP?wsdl";
             string className = "IFuturesDealStatRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -316,11 +316,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsDealStatGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsDealStatRP?wsdl";
             string className = "IOptionsDealStatRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -331,11 +331,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage OptionsDealStatGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IOptionsDealStatRP?wsdl";
             string className = "IOptionsDealStatRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -351,11 +351,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         {
             // All the daily statement sections come from one IDailyStatementRP service, each
             // through its own operation.
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -366,11 +366,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage DailyStatementGetFund(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getFund";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -381,11 +381,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage DailyStatementGetFuturesDeals(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getFuturesDeals";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -396,11 +396,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage DailyStatementGetOptionsDeals(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getOptionsDeals";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -411,11 +411,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage DailyStatementGetFuturesClosePos(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getFuturesClosePos";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -426,11 +426,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage DailyStatementGetOptionsClosePos(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IDailyStatementRP?wsdl";
             string className = "IDailyStatementRPService";
             string methodName = "getOptionsClosePos";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -440,11 +440,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// </summary>
         public static GALVEFENFeedMessage DailyStatementGetFuturesSumHoldPos(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesHoldPositionRP?wsdl";
             string className = "IFuturesHoldPositionRPService";
             string methodName = "getSumDataDaily";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -457,11 +457,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// </summary>
         public static GALVEFENFeedMessage MonthlyStatementGetFund(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/ICheckBillMonthlyRP?wsdl";
             string className = "ICheckBillMonthlyRPService";
             string methodName = "getFundData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -471,11 +471,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// </summary>
         public static GALVEFENFeedMessage MontlyStatementGetFuturesDeals(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/ICheckBillMonthlyRP?wsdl";
             string className = "ICheckBillMonthlyRPService";
             string methodName = "getFuturesDealsData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -485,22 +485,22 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// </summary>
         public static GALVEFENFeedMessage MontlyStatementGetFuturesSumHoldPos(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IFuturesHoldPositionRP?wsdl";
             string className = "IFuturesHoldPositionRPService";
             string methodName = "getSumDataMonthly";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         
 
         public static GALVEFENFeedMessage MontlyStatementGetOptionsDeals(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/ICheckBillMonthlyRP?wsdl";
             string className = "ICheckBillMonthlyRPService";
             string methodName = "getOptionsDealsData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -513,11 +513,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         {
             // This operation's summary says it returns both the header and the display data, so
             // there is no separate header call for the balance.
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/ICheckBillMonthlyRP?wsdl";
             string className = "ICheckBillMonthlyRPService";
             string methodName = "getBalanceData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -531,11 +531,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         public static GALVEFENFeedMessage RebateAmountGetHeader(params string[] args)
         {
             // Rebate statistics follow the same header and data pair.
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IRebateAmountRP?wsdl";
             string className = "IRebateAmountRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -546,11 +546,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage RebateAmountGetData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IRebateAmountRP?wsdl";
             string className = "IRebateAmountRPService";
             string methodName = "getData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
         #endregion
@@ -563,12 +563,12 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage ProfitAndLossGetHeader(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             // Futures and options share one header call but have separate data operations.
             string url = "galvefen/services/IProfitAndLossRP?wsdl";
             string className = "IProfitAndLossRPService";
             string methodName = "getHeader";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -579,11 +579,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage ProfitAndLossGetFuturesData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IProfitAndLossRP?wsdl";
             string className = "IProfitAndLossRPService";
             string methodName = "getFuturesData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -594,11 +594,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         /// <returns></returns>
         public static GALVEFENFeedMessage ProfitAndLossGetOptionsData(params string[] args)
         {
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IProfitAndLossRP?wsdl";
             string className = "IProfitAndLossRPService";
             string methodName = "getOptionsData";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -609,11 +609,11 @@ namespace Galvefen.Quariro.ReportManager.Futures.ReuterFutures
         public static GALVEFENFeedMessage GetFutureOptionCode()
         {
             // Takes no arguments and always sends null.
-            bool isWebService = true;
+            bool bUnZip = true;
             string url = "galvefen/services/IProfitAndLossRP?wsdl";
             string className = "IProfitAndLossRPService";
             string methodName = "getFutureOptionCode";
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
         #endregion

@@ -15,12 +15,12 @@ namespace Galvefen.Quariro.ReportManager.PTrade.MAccountDeal
         /// <returns></returns>
         public static GALVEFENFeedMessage GetTakerAccount()
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/IPTradeReport?wsdl";
             var className = "IPTradeReportService";
             var methodName = "getTakerAccount";
             // No filter is sent; the request always carries null.
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, null);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
             return result;
         }
 
@@ -31,13 +31,13 @@ namespace Galvefen.Quariro.ReportManager.PTrade.MAccountDeal
         /// <returns></returns>
         public static GALVEFENFeedMessage GetDealDetail(params string[] args)
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/IPTradeReport?wsdl";
             var className = "IPTradeReportService";
             var methodName = "getDealDetail";
             // The args are passed unchanged to getDealDetail; getDealBalance below takes the same
             // shape.
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
@@ -48,11 +48,11 @@ namespace Galvefen.Quariro.ReportManager.PTrade.MAccountDeal
         /// <returns></returns>
         public static GALVEFENFeedMessage GetDealBalance(params string[] args)
         {
-            const bool isWebService = true;
+            const bool bUnZip = true;
             var url = "galvefen/services/IPTradeReport?wsdl";
             var className = "IPTradeReportService";
             var methodName = "getDealBalance";
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, isWebService, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
             return result;
         }
 
