@@ -32,13 +32,11 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage SelectRevaluationParams(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "selectRevaluationParams";
             const bool bUnZip = true;
             // The args go to the remote operation as they were passed, so a null args array
             // reaches ServersHelper as null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -53,11 +51,9 @@ namespace Galvefen.Quariro.Revaluation
             // parameter, here the date, even when the caller passes null.
             if (args == null)
                 args = new[] { "" };
-            var url = ServerUrl;
-            var className = ClassName;
             var methodName = "loadPairsQuotes";
             const bool bUnZip = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -70,13 +66,11 @@ namespace Galvefen.Quariro.Revaluation
         {
             if (args == null)
                 args = new[] { "" };
-            var url = ServerUrl;
-            var className = ClassName;
             // The operation is loadPairsQuotes2, not loadPairsQuotes, so this is a separate
             // service operation and not an overload with the same backend.
             var methodName = "loadPairsQuotes2";
             const bool bUnZip = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -87,11 +81,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage SelectSpotQuotes(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "selectSpotQuotes";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -102,11 +94,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage UpdateSpotQuotes(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "updateSpotQuotes";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -117,11 +107,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage ExecuteSpotRevaluation(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "executeSpotRevaluation";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -132,13 +120,11 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage ExecuteFixRateRevaluation(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             // The remote operation is named executeFixingRateRevaluation, which differs from this
             // method's name, so a search for the C# name will not find the server operation.
             var methodName = "executeFixingRateRevaluation";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
         /// <summary>
@@ -148,11 +134,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage ExecuteFxSwapRevaluation(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "executeFxSwapRevaluation";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -162,11 +146,9 @@ namespace Galvefen.Quariro.Revaluation
         /// </summary>
         public static GALVEFENFeedMessage GetFxSwapRevaluationReport(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "getFxSwapRevaluationReport";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -177,11 +159,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetSpotRevaluationReport(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "getSpotRevaluationReport";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -196,11 +176,9 @@ namespace Galvefen.Quariro.Revaluation
             // always gets at least one parameter.
             if (args == null)
                 args = new[] { "" };
-            var url = ServerUrl;
-            var className = ClassName;
             var methodName = "loadPoints";
             const bool bUnZip = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -213,11 +191,9 @@ namespace Galvefen.Quariro.Revaluation
         {
             if (args == null)
                 args = new[] { "" };
-            var url = ServerUrl;
-            var className = ClassName;
             var methodName = "loadPointsByType";
             const bool bUnZip = true;
-            var result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            var result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -228,34 +204,28 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage UpdateFxSwapRevalPoints(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "updateFxSwapRevalPoints";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
 
         public static GALVEFENFeedMessage SelectFxSwapRevalPoints(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "selectFxSwapRevalPoints";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
         public static GALVEFENFeedMessage GetFxSwapRevalPLHist(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             // Unlike most operations in this class, this one starts with an upper-case letter, and
             // the name must match the service exactly.
             var methodName = "GetFxSwapRevalPLHist";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, args);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, args);
             return result;
         }
 
@@ -267,13 +237,11 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetLastDayRevalRate(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetLastDayRevalRate";
             const bool bUnZip = true;
             // The caller's args are ignored and null is always sent, so any arguments passed to
             // this method have no effect on the query.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -283,12 +251,10 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetTodayRevalRate()
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetTodayRevalRate";
             const bool bUnZip = true;
             // Takes no arguments and always sends null as the parameter list.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -299,12 +265,10 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetLastYearEndRevalRate(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetLastYearEndRevalRate";
             const bool bUnZip = true;
             // The caller's args are ignored here as well; the request always carries null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -315,12 +279,10 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetLastPosition(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetLastPosition";
             const bool bUnZip = true;
             // The args parameter is accepted but never forwarded; the service gets null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -331,12 +293,10 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetLastDayRevalPoints(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetLastDayRevalPoints";
             const bool bUnZip = true;
             // Null is always sent, whatever args the caller passes.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -346,11 +306,9 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetTodayRevalPoints()
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetTodayRevalPoints";
             const bool bUnZip = true;
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
 
@@ -361,12 +319,10 @@ namespace Galvefen.Quariro.Revaluation
         /// <returns></returns>
         public static GALVEFENFeedMessage GetLastYearEndRevalPoints(params string[] args)
         {
-            string url = ServerUrl;
-            var className = ClassName;
             var methodName = "GetLastYearEndRevalPoints";
             const bool bUnZip = true;
             // The args parameter is not used; the request always carries null.
-            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(url, className, methodName, bUnZip, null);
+            GALVEFENFeedMessage result = ServersHelper.GetResultGalvefenFeedMSG(ServerUrl, ClassName, methodName, bUnZip, null);
             return result;
         }
     }
