@@ -46,7 +46,7 @@ namespace Galvefen.Quariro.AccountManager
             {
                 // DIRECTION codes: "B" becomes both[i], "C" becomes credit[i], "D" becomes
                 // debit[i]. For example, with i = 1, "C" becomes "贷方".
-                switch ((string)cmp.GetField("DIRECTION").GetFieldValue())
+                switch (cmp.GetField("DIRECTION").GetFieldValue())
                 {
                     case "B":
                         cmp.GetField("DIRECTION").SetFieldValue(both[i]);
@@ -63,7 +63,7 @@ namespace Galvefen.Quariro.AccountManager
 
                 // ACCTTYPE mixes letter codes and digit codes ("0", "4", "5", "6"). Compare them
                 // as strings, not as numbers.
-                switch ((string)cmp.GetField("ACCTTYPE").GetFieldValue())
+                switch (cmp.GetField("ACCTTYPE").GetFieldValue())
                 {
                     case "A":
                         cmp.GetField("ACCTTYPE").SetFieldValue(asset[i]);
@@ -92,7 +92,7 @@ namespace Galvefen.Quariro.AccountManager
 
 
                 // POSTTYPE uses "A" and "M". "M" here means manual, not memo as in ACCTTYPE.
-                switch ((string)cmp.GetField("POSTTYPE").GetFieldValue())
+                switch (cmp.GetField("POSTTYPE").GetFieldValue())
                 {
                     case "A":
                         cmp.GetField("POSTTYPE").SetFieldValue(automatic[i]);

@@ -261,9 +261,9 @@ namespace Brivalin.Quariro.Utils.UI.Inputbox
         {
             switch (e.KeyValue)
             {
-                // Enter (key code 13) moves focus to the next control the way Tab does, instead of
-                // being passed to the editor.
-                case 13:
+                // Enter moves focus to the next control the way Tab does, instead of being passed
+                // to the editor.
+                case (int)Keys.Enter:
                     this.ProcessDialogKey(Keys.Tab);
                     break;
                 default:
