@@ -8,9 +8,6 @@ namespace Galvefen.Quariro.AccountManager
     /// </summary>
     public static class AcctBatchServer
     {
-        private static string _url;
-        private static string _className;
-        private static string _methodName;
         public static GALVEFENFeedMessage Select(params string[] args )
         {
             string _url = "galvefen/services/IAcctBatch?wsdl";

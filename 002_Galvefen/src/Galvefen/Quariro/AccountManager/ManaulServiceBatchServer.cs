@@ -9,15 +9,6 @@ namespace Galvefen.Quariro.AccountManager
     public static class ManaulServiceBatchServer
     {
         /// <summary>
-        /// These shared fields are not used by the methods, which keep their values in locals.
-        /// Their values mean nothing.
-        /// </summary>
-        private static string _url;        // XML文件地址
-        private static string _className;  // IManualServiceBatchService
-        private static string _methodName;
-
-
-        /// <summary>
         /// 手工过账查询
         /// </summary>
         /// <returns></returns>

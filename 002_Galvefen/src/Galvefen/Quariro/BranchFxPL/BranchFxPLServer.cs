@@ -9,10 +9,6 @@ namespace Galvefen.Quariro.BranchFxPL
     /// </summary>
     public static class BranchFxPLServer
     {
-        static string _url = null;
-        static string _className = null;
-        static string _methodName = null;
-
         public static GALVEFENFeedMessage SelectBranchFxPL(params string[] args)
         {
             string _url = "galvefen/services/IBranchFxPL?wsdl";

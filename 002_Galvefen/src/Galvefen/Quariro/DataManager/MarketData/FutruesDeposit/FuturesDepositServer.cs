@@ -8,12 +8,10 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
     public abstract class FuturesDepositServer
     {
         /// <summary>
-        /// These fields are overwritten before every call, so each method sends its own service and
-        /// operation names.
+        /// These fields are overwritten before every call; each method names its own operation.
         /// </summary>
         private static string _url = null;
         private static string _className = null;
-        private static string _methodName = null;
 
         #region 服务端
         /// <summary>
@@ -49,7 +47,6 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             // what the remote side reads.
             _url = "/galvefen/services/IFuturesDepositRate?wsdl";
             _className = "IFuturesDepositRateService";
-            _methodName = "select";
 
             // args[0] is the filter XML and args[1] the location.
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "select", true, args);
@@ -70,7 +67,6 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             _url = "/galvefen/services/IFuturesDepositRate?wsdl";
             _className = "IFuturesDepositRateService";
             // Update takes the XML first, then the location.
-            _methodName = "update";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "update", true, args);
         }
@@ -89,7 +85,6 @@ namespace Galvefen.Quariro.DataManager.MarketData.FutruesDeposit
             _url = "/galvefen/services/IFuturesDepositRate?wsdl";
             _className = "IFuturesDepositRateService";
             // The remote operation name is selectByShortName, spelled with a capital N.
-            _methodName = "selectByShortName";
 
             return BaseServer.ServersHelper.GetResultGalvefenFeedMSG(_url, _className, "selectByShortName", true, args);
         }
