@@ -104,11 +104,11 @@ namespace Galvefen.Model {
 
 			// A null or non-UserRole argument leaves this at 0 and so counts as equal.
 			int thecomp = 0;
-			UserRole compel = obj as UserRole;
-			if(compel != null) {
+			UserRole other = obj as UserRole;
+			if(other != null) {
 				// This is a culture-sensitive string comparison. A null shortname on this instance
 				// throws; a null on the other one makes this instance sort after it.
-				thecomp = this.AtsuserShortname.CompareTo(compel.AtsuserShortname);
+				thecomp = this.AtsuserShortname.CompareTo(other.AtsuserShortname);
 			}
 
 			return thecomp;

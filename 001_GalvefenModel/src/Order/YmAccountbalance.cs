@@ -46,11 +46,11 @@ namespace Galvefen.Model.Order
                 // the cast below would throw on null.
                 if (_usedMargin != null && _usedMargin != 0)
                 {
-                    _dbUsedMargin = _usedMargin * (decimal)100;
+                    _dbUsedMargin = _usedMargin * 100;
                     // Ceiling moves toward positive infinity, so a negative margin moves toward
                     // zero: -1.239 becomes -1.23.
                     _dbUsedMargin = decimal.Ceiling((decimal)_dbUsedMargin);
-                    _dbUsedMargin = _dbUsedMargin / (decimal)100;
+                    _dbUsedMargin = _dbUsedMargin / 100;
                 }
                 else
                 {
@@ -125,12 +125,12 @@ namespace Galvefen.Model.Order
         {
             get
             {
-                decimal? _dbfreezedMargin = (decimal)0;//重新定义一个变量用作存储预计算的数据
+                decimal? _dbfreezedMargin = 0;//重新定义一个变量用作存储预计算的数据
                 if (_freezedMargin != null && _freezedMargin != 0)
                 {
-                    _dbfreezedMargin = _freezedMargin * (decimal)100;
+                    _dbfreezedMargin = _freezedMargin * 100;
                     _dbfreezedMargin = decimal.Ceiling((decimal)_dbfreezedMargin);//向上取整数
-                    _dbfreezedMargin = _dbfreezedMargin / (decimal)100;
+                    _dbfreezedMargin = _dbfreezedMargin / 100;
                 }
                 else
                 {
@@ -149,12 +149,12 @@ namespace Galvefen.Model.Order
         {
             get
             {
-                decimal? _dbfreezedCommission = (decimal)0;//重新定义一个变量用作存储预计算的数据
+                decimal? _dbfreezedCommission = 0;//重新定义一个变量用作存储预计算的数据
                 if (_freezedCommission != null && _freezedCommission != 0)
                 {
-                    _dbfreezedCommission = _freezedCommission * (decimal)100;
+                    _dbfreezedCommission = _freezedCommission * 100;
                     _dbfreezedCommission = decimal.Ceiling((decimal)_dbfreezedCommission);//向上取整数
-                    _dbfreezedCommission = _dbfreezedCommission / (decimal)100;
+                    _dbfreezedCommission = _dbfreezedCommission / 100;
                 }
                 else
                 {

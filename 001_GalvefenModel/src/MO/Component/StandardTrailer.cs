@@ -7,8 +7,7 @@ namespace Galvefen.Model.MO.Component
         /// </summary>
         public StandardTrailer Clone()
         {
-            var StandardTrailer = new StandardTrailer();
-            return StandardTrailer;
+            return new StandardTrailer();
         }
     }
 }
