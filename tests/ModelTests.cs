@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Galvefen.Model;
 using Galvefen.Model.DataManager.StaticData;
 using Galvefen.Model.FxoStrategy;
+using Galvefen.Model.MO;
 using Galvefen.Model.MO.Component;
 using Galvefen.Model.MO.Message;
 using Galvefen.Model.RiskManager;
@@ -36,6 +37,17 @@ namespace Galvefen.Tests
             Assert.Equal(new[] { "1.1010", "1.1008" }, copy.IdctPrices.NoIdctPrices.ConvertAll(g => g.MarketBid));
             Assert.Equal("1.1014", copy.IdctPrices.NoIdctPrices[1].MarketAsk);
             Assert.Null(new ExecutionReport().Symbol);
+
+            // A copy has its own header: setting it on the copy leaves the source's as it was.
+            ListStatus listStatus = new ListStatus();
+            Galvefen.Model.RN.MO.Message.MarketDataRequest request = new Galvefen.Model.RN.MO.Message.MarketDataRequest();
+            MarketDataIncrementalRefresh refresh = new MarketDataIncrementalRefresh();
+            foreach (FixMessage[] pair in new[] { new FixMessage[] { report, copy }, new FixMessage[] { listStatus, listStatus.Clone() }, new FixMessage[] { request, request.Clone() }, new FixMessage[] { refresh, refresh.Clone() } })
+            {
+                string msgType = pair[0].StandardHeader.MsgType;
+                pair[1].StandardHeader.MsgType = "0";
+                Assert.Equal(msgType, pair[0].StandardHeader.MsgType);
+            }
         }
 
         [Fact]

@@ -8,7 +8,8 @@ namespace Galvefen.Model.MO.Component
         //
         public string MsgType { get { return DataTypeConverter.ToString(Get(MessageDictionary.Fields.MsgType));} set{ Put(MessageDictionary.Fields.MsgType, value); } }
         /// <summary>
-        /// Unlike the message Clone methods, this builds a separate header, copying only MsgType.
+        /// Builds a separate header for the message Clone methods, copying MsgType, the one field
+        /// the header has.
         /// </summary>
         public StandardHeader Clone()
         {

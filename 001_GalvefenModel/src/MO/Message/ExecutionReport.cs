@@ -23,10 +23,9 @@ namespace Galvefen.Model.MO.Message
         public ExecutionReport Clone()
         {
             ExecutionReport msg = new ExecutionReport();
-            // Header and trailer are assigned from this instance rather than rebuilt. Whether the
-            // copy then shares them with the source depends on those property setters.
-            msg.StandardHeader = this.StandardHeader;
-            msg.StandardTrailer = this.StandardTrailer;
+            // Header and trailer are copies of this instance's, so the copy shares neither.
+            msg.StandardHeader = this.StandardHeader.Clone();
+            msg.StandardTrailer = this.StandardTrailer.Clone();
             msg.TakerAccount = this.TakerAccount;
             msg.MakerAccount = this.MakerAccount;
             msg.SecurityType = this.SecurityType;

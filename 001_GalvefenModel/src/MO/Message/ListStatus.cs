@@ -248,10 +248,10 @@ namespace Galvefen.Model.MO.Message
         public ListStatus Clone()
         {
             ListStatus clone = new ListStatus();
-            // The header and trailer are assigned directly, not cloned. This overwrites the header
-            // the constructor set up.
-            clone.StandardHeader = this.StandardHeader;
-            clone.StandardTrailer = this.StandardTrailer;
+            // The header and trailer are cloned. This overwrites the header the constructor set
+            // up.
+            clone.StandardHeader = this.StandardHeader.Clone();
+            clone.StandardTrailer = this.StandardTrailer.Clone();
             clone.ListID = ListID;
             clone.Account = Account;
             clone.AccountName = AccountName;

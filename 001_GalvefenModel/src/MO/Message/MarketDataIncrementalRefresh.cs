@@ -102,8 +102,8 @@ namespace Galvefen.Model.MO.Message
         public MarketDataIncrementalRefresh Clone()
         {
             MarketDataIncrementalRefresh msg = new MarketDataIncrementalRefresh();
-            msg.StandardHeader = this.StandardHeader;
-            msg.StandardTrailer = this.StandardTrailer;
+            msg.StandardHeader = this.StandardHeader.Clone();
+            msg.StandardTrailer = this.StandardTrailer.Clone();
             // Scalar fields go through the typed getters and setters. A field never set on the
             // source is converted on read and written back, so the copy stores that converted
             // value explicitly instead of leaving it absent.

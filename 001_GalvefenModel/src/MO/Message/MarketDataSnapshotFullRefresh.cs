@@ -100,8 +100,8 @@ namespace Galvefen.Model.MO.Message
         public MarketDataSnapshotFullRefresh Clone()
         {
             MarketDataSnapshotFullRefresh msg = new MarketDataSnapshotFullRefresh();
-            msg.StandardHeader = this.StandardHeader;
-            msg.StandardTrailer = this.StandardTrailer;
+            msg.StandardHeader = this.StandardHeader.Clone();
+            msg.StandardTrailer = this.StandardTrailer.Clone();
             // Typed scalar copies turn an unset source field into an explicitly stored converted
             // value on the copy.
             msg.MDBookType = this.MDBookType;

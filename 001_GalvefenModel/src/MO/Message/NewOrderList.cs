@@ -204,10 +204,9 @@ namespace Galvefen.Model.MO.Message
         public NewOrderList Clone()
         {
             NewOrderList clone = new NewOrderList();
-            // The header and trailer are assigned as-is instead of being duplicated, and this
-            // replaces the constructor's header.
-            clone.StandardHeader = this.StandardHeader;
-            clone.StandardTrailer = this.StandardTrailer;
+            // The header and trailer are duplicated, and this replaces the constructor's header.
+            clone.StandardHeader = this.StandardHeader.Clone();
+            clone.StandardTrailer = this.StandardTrailer.Clone();
             clone.ListID = ListID;
             clone.Account = Account;
             clone.AccountName = AccountName;

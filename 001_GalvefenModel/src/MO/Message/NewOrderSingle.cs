@@ -267,10 +267,9 @@ namespace Galvefen.Model.MO.Message
         public NewOrderSingle Clone()
         {
             NewOrderSingle msg = new NewOrderSingle();
-            // Header and trailer are assigned from this instance. Whether they are shared with the
-            // copy depends on those setters.
-            msg.StandardHeader = this.StandardHeader;
-            msg.StandardTrailer = this.StandardTrailer;
+            // Header and trailer are copies of this instance's, not shared with it.
+            msg.StandardHeader = this.StandardHeader.Clone();
+            msg.StandardTrailer = this.StandardTrailer.Clone();
             msg.ClOrdID = ClOrdID;
             msg.RefOrderID = RefOrderID;
             msg.TradeDate = TradeDate;

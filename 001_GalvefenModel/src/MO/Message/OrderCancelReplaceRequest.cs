@@ -128,11 +128,11 @@ namespace Galvefen.Model.MO.Message
         public OrderCancelReplaceRequest Clone()
         {
             OrderCancelReplaceRequest copy = new OrderCancelReplaceRequest();
-            // This replaces the header the constructor just built, so the copy's MsgType is
-            // whatever the source header holds, not necessarily the "G" set in the constructor.
-            // Whether the two requests then share one header object depends on the header's type.
-            copy.StandardHeader = StandardHeader;
-            copy.StandardTrailer = StandardTrailer;
+            // This replaces the header the constructor just built with a copy of the source's,
+            // so the copy's MsgType is whatever the source header holds, not necessarily the "G"
+            // set in the constructor.
+            copy.StandardHeader = StandardHeader.Clone();
+            copy.StandardTrailer = StandardTrailer.Clone();
             // The body fields are stored with Put, separately from the header, so their order
             // relative to the header assignment does not matter.
             copy.OrderID = OrderID;

@@ -34,8 +34,8 @@ namespace Galvefen.Model.MO.Message
         public Quote Clone()
         {
             Quote clone = new Quote();
-            clone.StandardHeader = this.StandardHeader;
-            clone.StandardTrailer = this.StandardTrailer;
+            clone.StandardHeader = this.StandardHeader.Clone();
+            clone.StandardTrailer = this.StandardTrailer.Clone();
             clone.TakerAccount = TakerAccount;
             clone.MakerAccount = MakerAccount;
             clone.SecurityType = SecurityType;

@@ -89,10 +89,10 @@ namespace Galvefen.Model.MO.Message
         public QuoteRequest Clone()
         {
             QuoteRequest clone = new QuoteRequest();
-            // The header and trailer move over unchanged, overwriting the "R" header from the
-            // constructor with the source's own.
-            clone.StandardHeader = this.StandardHeader;
-            clone.StandardTrailer = this.StandardTrailer;
+            // Copies of the header and trailer overwrite the "R" header from the constructor with
+            // the source's own.
+            clone.StandardHeader = this.StandardHeader.Clone();
+            clone.StandardTrailer = this.StandardTrailer.Clone();
             clone.TakerAccount = TakerAccount;
             clone.MakerAccount = MakerAccount;
             clone.SecurityType = SecurityType;

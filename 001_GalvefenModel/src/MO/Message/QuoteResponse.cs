@@ -6,7 +6,7 @@ namespace Galvefen.Model.MO.Message
     public class QuoteResponse : BaseBusiness
     {
         /// <summary>
-        /// The header reference is shared with the source in Clone, so the type code set here is
+        /// Clone replaces the header with a copy of the source's, so the type code set here is
         /// overwritten there by whatever the source header holds.
         /// </summary>
         public QuoteResponse()
@@ -40,12 +40,12 @@ namespace Galvefen.Model.MO.Message
         public QuoteResponse Clone()
         {
             // The new instance's constructor sets its own header, but the next line replaces that
-            // header with the source's.
+            // header with a copy of the source's.
             var QuoteResponse = new QuoteResponse();
-            // Header and trailer are assigned by reference, so the copy and the source share them
-            // and a change to one header shows in both messages.
-            QuoteResponse.StandardHeader        = this.StandardHeader;
-            QuoteResponse.StandardTrailer       = this.StandardTrailer;
+            // Header and trailer are copies, so a change to one header does not show in the
+            // other message.
+            QuoteResponse.StandardHeader        = this.StandardHeader.Clone();
+            QuoteResponse.StandardTrailer       = this.StandardTrailer.Clone();
 
             // Each field goes through the getter and then the setter, so every value passes
             // through DataTypeConverter on its way into the copy.

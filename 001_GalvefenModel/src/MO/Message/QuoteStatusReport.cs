@@ -321,10 +321,9 @@ namespace Galvefen.Model.MO.Message
             // The constructor sets the type code on a fresh header, and the next line replaces
             // that header.
             var QuoteStatusReport = new QuoteStatusReport();
-            // Header and trailer are shared by reference with the source, so the copy is not
-            // independent in those parts.
-            QuoteStatusReport.StandardHeader        = this.StandardHeader;
-            QuoteStatusReport.StandardTrailer       = this.StandardTrailer;
+            // Header and trailer are copies, so the copy does not share them with the source.
+            QuoteStatusReport.StandardHeader        = this.StandardHeader.Clone();
+            QuoteStatusReport.StandardTrailer       = this.StandardTrailer.Clone();
 
             QuoteStatusReport.TakerAccount          = this.TakerAccount;
             QuoteStatusReport.MakerAccount          = this.MakerAccount;

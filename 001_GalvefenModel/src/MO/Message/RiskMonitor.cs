@@ -156,12 +156,12 @@ namespace Galvefen.Model.MO.Message
         /// <returns>返回的对象</returns>
         public RiskMonitor Clone()
         {
-            // The copy shares the header and trailer with the source. Every other field is
+            // The copy gets copies of the header and trailer. Every other field is
             // rewritten through the setters, so an unset RiskType comes out as the converter's
             // char default.
             var RiskMonitor = new RiskMonitor();
-            RiskMonitor.StandardHeader          = this.StandardHeader;
-            RiskMonitor.StandardTrailer         = this.StandardTrailer;
+            RiskMonitor.StandardHeader          = this.StandardHeader.Clone();
+            RiskMonitor.StandardTrailer         = this.StandardTrailer.Clone();
             RiskMonitor.Account                 = this.Account;
             RiskMonitor.Balance                 = this.Balance;
             RiskMonitor.Day_Commission          = this.Day_Commission;

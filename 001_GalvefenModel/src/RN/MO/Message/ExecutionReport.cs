@@ -450,11 +450,10 @@ public class ExecutionReport : Galvefen.Model.MO.FixMessage
         // The new instance's constructor stamps the message type first; the header assignment that
         // follows then replaces the whole header object anyway.
         var o = new ExecutionReport();
-        // Header and trailer are assigned by reference, so the clone and the source share one
-        // header and one trailer object; changing either one on the copy also changes it on the
-        // source.
-        o.StandardHeader = StandardHeader;
-        o.StandardTrailer = StandardTrailer;
+        // Header and trailer are copies, so changing either one on the copy leaves the source's
+        // unchanged.
+        o.StandardHeader = StandardHeader.Clone();
+        o.StandardTrailer = StandardTrailer.Clone();
         // Every field is written to the copy even when it is absent on the source, so the copy
         // holds whatever the getter returned for a missing field, passed back through Put.
         o.OrderID = OrderID;

@@ -156,10 +156,10 @@ public class MarketDataRequest : Galvefen.Model.MO.FixMessage
     public MarketDataRequest Clone()
     {
         var o = new MarketDataRequest();
-        // Header and trailer references are shared with the source, not duplicated, so edits to
-        // them through either message affect both.
-        o.StandardHeader = StandardHeader;
-        o.StandardTrailer = StandardTrailer;
+        // Header and trailer are duplicated, so edits to them through one message leave the
+        // other's unchanged.
+        o.StandardHeader = StandardHeader.Clone();
+        o.StandardTrailer = StandardTrailer.Clone();
         // All string fields are copied even when absent, so the copy gets whatever ToString
         // produced for a missing value rather than an absent field.
         o.Account = Account;

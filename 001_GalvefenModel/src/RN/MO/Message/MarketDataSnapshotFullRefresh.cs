@@ -60,11 +60,10 @@ namespace Galvefen.Model.RN.MO.Message
         {
             MarketDataSnapshotFullRefresh message = new MarketDataSnapshotFullRefresh();
 
-            // The header and trailer objects are assigned by reference, not copied, so a later
-            // change to the clone's header (such as its MsgType) also changes this message's
-            // header.
-            message.StandardHeader = this.StandardHeader;
-            message.StandardTrailer = this.StandardTrailer;
+            // The header and trailer objects are copied, so a later change to the clone's header
+            // (such as its MsgType) leaves this message's header unchanged.
+            message.StandardHeader = this.StandardHeader.Clone();
+            message.StandardTrailer = this.StandardTrailer.Clone();
 
             // Fields are copied through the typed getters, so each value is read back through
             // DataTypeConverter before being stored; an unset MDBookType is stored on the clone as

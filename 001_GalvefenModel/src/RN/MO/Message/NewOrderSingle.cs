@@ -806,11 +806,10 @@ namespace Galvefen.Model.RN.MO.Message
         public NewOrderSingle Clone()
         {
             NewOrderSingle ret = new NewOrderSingle();
-            // The header and trailer are assigned by reference, not rebuilt. Unless those types
-            // are value types, the clone and the source share one header and trailer, so changing
-            // the header on one also shows on the other.
-            ret.StandardHeader = this.StandardHeader;
-            ret.StandardTrailer = this.StandardTrailer;
+            // The header and trailer are copied, so changing the header on one does not show on
+            // the other.
+            ret.StandardHeader = this.StandardHeader.Clone();
+            ret.StandardTrailer = this.StandardTrailer.Clone();
             // Every string copy also runs through ToString and Put. A field missing on the source
             // may become present on the clone, depending on what the converter returns and what
             // Put does with it.

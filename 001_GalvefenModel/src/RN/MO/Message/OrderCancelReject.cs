@@ -253,14 +253,14 @@ namespace Galvefen.Model.RN.MO.Message
             }
         }
         /// <summary>
-        /// A field-by-field copy like the one in NewOrderSingle. The header and trailer are shared
-        /// by reference, and every new property must be added here to survive cloning.
+        /// A field-by-field copy like the one in NewOrderSingle. The header and trailer are copied,
+        /// and every new property must be added here to survive cloning.
         /// </summary>
         public OrderCancelReject Clone()
         {
             OrderCancelReject ret = new OrderCancelReject();
-            ret.StandardHeader = this.StandardHeader;
-            ret.StandardTrailer = this.StandardTrailer;
+            ret.StandardHeader = this.StandardHeader.Clone();
+            ret.StandardTrailer = this.StandardTrailer.Clone();
             ret.OrderID = this.OrderID;
             ret.SecondaryOrderID = this.SecondaryOrderID;
             ret.SecondaryClOrdID = this.SecondaryClOrdID;
