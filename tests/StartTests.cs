@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Brivalin.Common;
+using Brivalin.Quariro.Utils.Constants;
 using Brivalin.Quariro.Utils.Handlers;
 using Brivalin.Quariro.Utils.Managers;
 using Galvefen.Message;
@@ -48,6 +49,8 @@ namespace Galvefen.Tests
             Seeded(new[] { "FXDESK", "MMDESK" }, Cached(CacheTables.FOLDERGROUPFOLDER, "FOLDERSHORTNAME"));
             Seeded(new[] { "BANKA" }, Cached(CacheTables.CPTYGROUPCPTY, "ATSGROUPSHORTNAME"));
             Seeded(new[] { "FRONT" }, Cached(CacheTables.ROLEGROUP, "SHORTNAME"));
+            // the caches are the user's group's: another group's lookup is not served from them
+            Assert.Empty(Column(DBCacheManager.Instance.GetCacheDate(LocalParams.LOCATION_PARAM, "OTHERGROUP", CacheTables.CURRENCY), "SHORTNAME"));
 
             Assert.Equal("CNY", CommonServer.GetLocalCurrency());
             string tradeDate = (string)typeof(CommonServer).GetField("tradedate", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);

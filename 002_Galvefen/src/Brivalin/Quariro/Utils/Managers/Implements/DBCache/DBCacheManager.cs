@@ -77,9 +77,9 @@ namespace Brivalin.Quariro.Utils.Managers.Implements.DBCache
 
         public static string FormatKey(string location, string galvefenGroup, CacheTables type)
         {
-            // The group argument is not part of the key, so "LOC" with FOLDER always gives
-            // "LOC_FOLDER" whatever group is passed, and two groups share one cache entry.
-            return string.Format("{0}_{1}", location, type.ToString());
+            // The group is part of the key, so "LOC" and group "G" with FOLDER give
+            // "LOC_G_FOLDER", and two groups keep separate cache entries.
+            return string.Format("{0}_{1}_{2}", location, galvefenGroup, type.ToString());
         }
 
         /// <summary>
