@@ -187,6 +187,12 @@ namespace Galvefen.Tests
 
                 helper.Key = "CLI_NONE";
                 Assert.Equal(0, helper.GetPanelObject().Controls.Count);
+
+                // built without a parent control, the key and row set afterwards
+                PanelHelper bare = new PanelHelper { Key = "Deal", RowValue = "<Deal><Line><PAIR>USDCNY</PAIR></Line></Deal>" };
+                typeof(PanelHelper).GetField("Configpath", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(bare, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control", "PanelObject.xml"));
+                Assert.Equal("USDCNY", bare.GetPanelObject().GetControlFromPosition(1, 0).Text);
             }
         }
     }

@@ -39,8 +39,8 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
         public PanelHelper()  { }
 
         /// <summary>
-        /// The parent control is only used for its Width when sizing the top panel, so it must not
-        /// be null when GetPanelObject reaches a Layout main group.
+        /// The parent control is only used for its Width when sizing the top panel. Without one,
+        /// as after the parameterless constructor, the panel keeps its own width.
         /// </summary>
         public PanelHelper(Control c,string key,string xmlRowValue) {
             parentControl = c;
@@ -124,7 +124,7 @@ namespace Galvefen.Quariro.Utils.UI.PanelObject
 
                         // The height allows 28 pixels per row, a little more than the 26 pixel row
                         // style.
-                        finalPanel.Size = new System.Drawing.Size(parentControl.Width, finalPanel.RowCount * 28);
+                        finalPanel.Size = new System.Drawing.Size(parentControl == null ? finalPanel.Width : parentControl.Width, finalPanel.RowCount * 28);
 
 
                         AddControls(Main, finalPanel, pObject, rowDoc);
