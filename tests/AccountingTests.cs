@@ -449,6 +449,7 @@ namespace Galvefen.Tests
             Assert.Equal(new object[] { "ACCT_XW1", "ACCT_XW2" }, checkedUnits.Select(i => i.Value));
             Assert.Empty(groupXiaoweiLinkage.getXiaoweiDataChecked("USDJPY", "G"));
             Assert.Equal(new[] { "ACCT 法人一" }, groupXiaoweiLinkage.getXiaoweiDataChecked("USDJPY", "X").Select(i => i.Description));
+            Assert.Equal(new[] { "ACCT_LE1" }, new groupXiaoweiLinkage().getIndlegalofPair("USDJPY"));
 
             // symbol rows of another location are not loaded
             Assert.Null(groupXiaoweiLinkage.getPairofXiaoweiorIndlegal("ACCT_XW2")?.FirstOrDefault(p => p == "ACCTPAIR"));

@@ -233,8 +233,8 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                                     if (!contrastList.Contains(conStr))
                                     {
                                         // Legal-entity short names are also added to listXiaowei.
-                                        // A pair owned by one therefore matches the business-unit
-                                        // branch of the pair loop first.
+                                        // A pair owned by one therefore goes to the business-unit
+                                        // owners as well as the legal-entity owners.
                                         if (!listXiaowei.Contains(data.Shortname.Trim()))
                                         {
                                             listXiaowei.Add(data.Shortname.Trim());
@@ -301,8 +301,8 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                             _pairs.Add(dm.Symbol.Trim());
                         }
                         // Matched against the untrimmed short name, while the stored values are
-                        // trimmed. The reverse maps pair → owners, split by whether the owner is a
-                        // business unit or a legal entity.
+                        // trimmed. The reverse maps pair → owners: one for owners in listXiaowei,
+                        // one for legal entities.
                         if (listXiaowei.Contains(dm.AtsgroupShortname))
                         {
                             //Pair所属小微
@@ -320,7 +320,7 @@ namespace Galvefen.Quariro.IxridexGroupLinkageUtils
                                 _pairBelongto.Add(dm.Symbol.Trim(), ownerList);
                             }
                         }
-                        else if (listIndlegal.Contains(dm.AtsgroupShortname))
+                        if (listIndlegal.Contains(dm.AtsgroupShortname))
                         {
                             //Pair所属法人
                             if (_pairBelongtoIndlegal.ContainsT1(dm.Symbol.Trim()))
