@@ -167,8 +167,9 @@ namespace Galvefen.Tests
             {
                 PanelHelper helper = new PanelHelper(form, "Deal", "<Deal><Line><PAIR>USDCNY</PAIR><AMOUNT>1000000</AMOUNT><CUSTOMER>BANKA</CUSTOMER><FOLDER>FXDESK</FOLDER></Line></Deal>");
                 // The test runner starts from its own folder, so the helper is pointed at the file shipped beside this program.
-                typeof(PanelHelper).GetField("Configpath", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(helper, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control", "PanelObject.xml"));
+                FieldInfo configpath = typeof(PanelHelper).GetField("Configpath", BindingFlags.NonPublic | BindingFlags.Instance);
+                string layoutFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control", "PanelObject.xml");
+                configpath.SetValue(helper, layoutFile);
                 TableLayoutPanel panel = helper.GetPanelObject();
 
                 // Two label/editor cells a row, two rows; one style a column.
@@ -190,8 +191,7 @@ namespace Galvefen.Tests
 
                 // built without a parent control, the key and row set afterwards
                 PanelHelper bare = new PanelHelper { Key = "Deal", RowValue = "<Deal><Line><PAIR>USDCNY</PAIR></Line></Deal>" };
-                typeof(PanelHelper).GetField("Configpath", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(bare, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control", "PanelObject.xml"));
+                configpath.SetValue(bare, layoutFile);
                 Assert.Equal("USDCNY", bare.GetPanelObject().GetControlFromPosition(1, 0).Text);
             }
         }
